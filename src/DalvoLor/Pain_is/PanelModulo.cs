@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace DalvoLor
+{
+    public class PanelModulo : Panel
+    {
+        public PanelModulo()
+        {
+        }
+
+    }
+}

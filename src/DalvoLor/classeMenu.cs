@@ -1,0 +1,76 @@
+using System;
+using System.Windows.Forms;
+using System.Drawing;
+using System.IO;
+
+namespace DalvoLor
+{
+    public class classeMenu : MenuStrip
+    {
+        public classeMenu()
+        {            
+            try
+            {
+                Repaint(1);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Erro classeMenu classeMenu() " + ex.Message);
+            }
+        }
+
+        public void Repaint(int aiTipoCor)
+        {            
+            try
+            {
+                switch(aiTipoCor)
+                {
+                    case 1:
+                        this.BackColor = Cores.CorToolbar;
+                        break;
+                    case 2:
+                        this.BackColor = Cores.CorPesquisar;
+                        break;
+                    case 3:
+                        this.BackColor = Cores.CorResultadoPesquisa;
+                        break;
+                    case 4:
+                        this.BackColor = Cores.CorLinhaPesquisar;
+                        break;
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Erro classeMenu Repaint " + ex.Message);
+            }
+        }
+
+        public void RepaintIcones()
+        {                        
+            foreach (classeBotaoToolbar btn in this.Items)
+            {                
+                try
+                {
+                    Image img = null;
+                    if (File.Exists(btn.getImagem()) && File.Exists(btn.getImagem().Replace(".png", "_d.png")))
+                    {
+                        FileStream file = (btn.Enabled) ?
+                                    new FileStream(btn.getImagem(), FileMode.Open, FileAccess.Read) :
+                                    new FileStream(btn.getImagem().Replace(".png", "_d.png"), FileMode.Open, FileAccess.Read);
+                        img = Image.FromStream(file);
+                        file.Close();
+
+                        if (img != null)
+                        {
+                            btn.BackgroundImage = img;
+                        }
+                    }
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show("Erro classeMenu RepaintIcones " + ex.Message);
+                }               
+            }
+        }        
+    }
+}
