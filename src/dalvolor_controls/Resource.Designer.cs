@@ -15,10 +15,10 @@ namespace DalvoLor {
             object ret = ResourceManager.GetObject(nome_imagem_padrao, resourceCulture);
             switch (Cores.CorAtual)
             {
-                case Cores.PADRAO: ret = ResourceManager.GetObject(nome_imagem_padrao, resourceCulture); break;
-                case Cores.CINZA: ret = ResourceManager.GetObject(nome_imagem_padrao + "_cinza", resourceCulture); break;
-                case Cores.VERDE: ret = ResourceManager.GetObject(nome_imagem_padrao + "_verde", resourceCulture); break;
-                case Cores.CYVAVIO: ret = ResourceManager.GetObject(nome_imagem_padrao + "_cyvavio", resourceCulture); break;
+                case Cores.COR_AZUL: ret = ResourceManager.GetObject(nome_imagem_padrao, resourceCulture); break;
+                case Cores.COR_CINZA: ret = ResourceManager.GetObject(nome_imagem_padrao + "_cinza", resourceCulture); break;
+                case Cores.COR_VERDE: ret = ResourceManager.GetObject(nome_imagem_padrao + "_verde", resourceCulture); break;
+                case Cores.COR_MINEREX_CALLERIA: ret = ResourceManager.GetObject(nome_imagem_padrao + "_cyvavio", resourceCulture); break;
             }
             return (System.Drawing.Bitmap)ret;
         }

@@ -3,7 +3,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using OBLELIN.MivolinWeb.DalvoLor.Common;
 using System.Runtime.InteropServices;
 
 namespace DalvoLor

@@ -272,7 +272,7 @@ namespace DalvoLor
                         Cores.CorLinhaPesquisar = Color.FromArgb(124, 128, 130);
                         Cores.CorSelecaoLabelToolbar = Color.FromArgb(49, 54, 56);
                         Cores.CorMouseOver = Color.FromArgb(255, 217, 128);
-                        Cores.CorAtual = Cores.MINEREX_CALLERIA_COR;
+                        Cores.CorAtual = Cores.COR_MINEREX_CALLERIA;
 
                         if (CorClick != null)
                         {
@@ -392,7 +392,7 @@ namespace DalvoLor
             // 
             // minerexRtoolStripMenuItem
             // 
-            this.minerexRtoolStripMenuItem.Image = global::DalvoLor.Resource.menuminerexcalleria;
+            this.minerexRtoolStripMenuItem.Image = global::DalvoLor.Resource.menucyvavio;
             this.minerexRtoolStripMenuItem.Name = "minerexRtoolStripMenuItem";
             this.minerexRtoolStripMenuItem.Size = new System.Drawing.Size(136, 22);
             this.minerexRtoolStripMenuItem.Text = "Minerex Calleria";

@@ -107,7 +107,7 @@ namespace DalvoLor
                     case Cores.COR_VERDE:
                         CaminhoImagem = "Imagens//Temas//Verde//" + CaminhoImagem;
                         break;
-                    case Cores.MINEREX_CALLERIA_COR:
+                    case Cores.COR_MINEREX_CALLERIA:
                         CaminhoImagem = "Imagens//Temas//Minerex Calleria//" + CaminhoImagem;
                         break;
                 }

@@ -53,7 +53,7 @@ namespace DalvoLor
                         CaminhoImagem = "Imagens//Temas//Verde//" + CaminhoImagem;
                         break;
 
-                    case Cores.MINEREX_CALLERIA_COR:
+                    case Cores.COR_MINEREX_CALLERIA:
                         CaminhoImagem = "Imagens//Temas//Minerex Calleria//" + CaminhoImagem;
                         break;
                 }
@@ -88,7 +88,7 @@ namespace DalvoLor
                         CaminhoImagem = "Imagens//Temas//Verde//" + CaminhoImagem;
                         break;
 
-                    case Cores.MINEREX_CALLERIA_COR:
+                    case Cores.COR_MINEREX_CALLERIA:
                         CaminhoImagem = "Imagens//Temas//Minerex Calleria//" + CaminhoImagem;
                         break;
                 }

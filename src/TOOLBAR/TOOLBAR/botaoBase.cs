@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace DalvoLor
+{
+    public class botaoBase : Button
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace DalvoLor
+{
+    // menu de temas do ConfiguracaoCor
+    class menuRendererEngrenagem : contextMenuRenderer
+    {
+    }
+}

@@ -1,0 +1,27 @@
+using System;
+using System.Windows.Forms;
+using Xunit;
+
+namespace DalvoLor.Tests
+{
+    public class ControlesTest
+    {
+        [Fact]
+        public void TodosOsControlesSaoCriadosSemErro()
+        {
+            Hospedeiro.Cria<Toolbar>();
+            Hospedeiro.Cria<ToolbarInferior>();
+            Hospedeiro.Cria<ToolbarRelatorio>().Inicializa();
+            Hospedeiro.Cria<ConfiguracaoCor>();
+            Hospedeiro.Cria<Solucoes>();
+            Hospedeiro.Cria<SolucoesIcon>();
+            Hospedeiro.Cria<NoticiasIcon>();
+            Hospedeiro.Cria<TriaIcon>();
+            Hospedeiro.Cria<SolicitacoesIcon>();
+            Hospedeiro.Cria<PainelMonitoramentoConvencoesColetivasIcon>();
+            Hospedeiro.Cria<DominioOrchestratorIcon>();
+            Hospedeiro.Cria<PublicacaoDocumentosExternosIcon>();
+            Assert.Empty(Hospedeiro.Mensagens());
+        }
+    }
+}
