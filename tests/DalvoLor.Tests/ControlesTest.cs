@@ -21,6 +21,9 @@ namespace DalvoLor.Tests
             Hospedeiro.Cria<PainelMonitoramentoConvencoesColetivasIcon>();
             Hospedeiro.Cria<DominioOrchestratorIcon>();
             Hospedeiro.Cria<PublicacaoDocumentosExternosIcon>();
+            Hospedeiro.Cria<ApuracaoIcon>();
+            Hospedeiro.Cria<CertificadoIcon>();
+            Hospedeiro.Cria<OnvioChatIcon>();
             Assert.Empty(Hospedeiro.Mensagens());
         }
     }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Linq.Expressions;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -33,6 +34,38 @@ namespace DalvoLor.Tests
             janela.Controls.Add(controle);
             janela.Show();
             Application.DoEvents();
+        }
+
+        // o host recebe os eventos do controle: cada um vira "evento(arg1,arg2)"
+        public static List<string> Escuta(object controle)
+        {
+            List<string> recebidos = new List<string>();
+            foreach (EventInfo evento in controle.GetType().GetEvents(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
+            {
+                string nome = evento.Name;
+                Action<object[]> registra = args => recebidos.Add(nome + "(" + string.Join(",", args) + ")");
+                ParameterExpression[] parametros = evento.EventHandlerType.GetMethod("Invoke").GetParameters()
+                    .Select(p => Expression.Parameter(p.ParameterType, p.Name)).ToArray();
+                Expression corpo = Expression.Invoke(Expression.Constant(registra),
+                    Expression.NewArrayInit(typeof(object), parametros.Select(p => Expression.Convert(p, typeof(object)))));
+                evento.AddEventHandler(controle, Expression.Lambda(evento.EventHandlerType, corpo, parametros).Compile());
+            }
+            return recebidos;
+        }
+
+        // o que o usuario faz: clique, mouse em cima... (On<evento> do controle)
+        public static void Dispara(Control controle, string evento)
+        {
+            typeof(Control).GetMethod("On" + evento, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(EventArgs) }, null)
+                .Invoke(controle, new object[] { EventArgs.Empty });
+            Application.DoEvents();
+        }
+
+        public static void Tecla(Control controle, Keys tecla)
+        {
+            Message msg = new Message();
+            typeof(Control).GetMethod("ProcessCmdKey", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(controle, new object[] { msg, tecla });
         }
 
         // as mensagens mostradas desde a ultima chamada

@@ -85,6 +85,9 @@ namespace DalvoLor.Tests
         [InlineData(typeof(PainelMonitoramentoConvencoesColetivasIcon))]
         [InlineData(typeof(DominioOrchestratorIcon))]
         [InlineData(typeof(PublicacaoDocumentosExternosIcon))]
+        [InlineData(typeof(ApuracaoIcon))]
+        [InlineData(typeof(CertificadoIcon))]
+        [InlineData(typeof(OnvioChatIcon))]
         public void RegistroEscreveERemoveAsChavesDoControle(Type controle)
         {
             string chave = @"CLSID\" + controle.GUID.ToString("B");
