@@ -54,11 +54,17 @@ namespace DalvoLor.Tests
         }
 
         // o que o usuario faz: clique, mouse em cima... (On<evento> do controle)
-        public static void Dispara(Control controle, string evento)
+        public static void Dispara(Control controle, string evento, EventArgs args = null)
         {
-            typeof(Control).GetMethod("On" + evento, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(EventArgs) }, null)
-                .Invoke(controle, new object[] { EventArgs.Empty });
+            typeof(Control).GetMethod("On" + evento, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { (args ?? EventArgs.Empty).GetType() }, null)
+                .Invoke(controle, new object[] { args ?? EventArgs.Empty });
             Application.DoEvents();
+        }
+
+        // uma parte da tela do controle (campo privado do designer)
+        public static T Parte<T>(object controle, string nome)
+        {
+            return (T)controle.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(controle);
         }
 
         public static void Tecla(Control controle, Keys tecla)

@@ -856,6 +856,7 @@ namespace DalvoLor
 
         private void panel_Click(object sender, MouseEventArgs e)
         {
+            panel_Click(sender, (EventArgs)e);
         }
 
         #region PRIVATE FUNCTIONS

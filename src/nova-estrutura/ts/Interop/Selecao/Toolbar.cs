@@ -1202,7 +1202,7 @@ namespace DalvoLor {
                 //remove itens
                 ControleModulo.ModuloAtivo.getControleMenu().getlistaMenu().RemoveAll(delegate(classeMenuItem x)
                 {
-                    return x.IsFavoritos;
+                    return x.IsFavoritos && x.menuPai != null;
                 });
 
             }
