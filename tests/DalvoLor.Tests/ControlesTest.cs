@@ -24,6 +24,7 @@ namespace DalvoLor.Tests
             Hospedeiro.Cria<ApuracaoIcon>();
             Hospedeiro.Cria<CertificadoIcon>();
             Hospedeiro.Cria<OnvioChatIcon>();
+            Hospedeiro.Cria<Pesquisa>().reiniciaComponente(true);
             Assert.Empty(Hospedeiro.Mensagens());
         }
     }

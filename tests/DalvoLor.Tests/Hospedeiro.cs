@@ -56,7 +56,7 @@ namespace DalvoLor.Tests
         // o que o usuario faz: clique, mouse em cima... (On<evento> do controle)
         public static void Dispara(Control controle, string evento, EventArgs args = null)
         {
-            typeof(Control).GetMethod("On" + evento, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { (args ?? EventArgs.Empty).GetType() }, null)
+            controle.GetType().GetMethod("On" + evento, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { (args ?? EventArgs.Empty).GetType() }, null)
                 .Invoke(controle, new object[] { args ?? EventArgs.Empty });
             Application.DoEvents();
         }

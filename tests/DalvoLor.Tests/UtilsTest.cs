@@ -88,6 +88,7 @@ namespace DalvoLor.Tests
         [InlineData(typeof(ApuracaoIcon))]
         [InlineData(typeof(CertificadoIcon))]
         [InlineData(typeof(OnvioChatIcon))]
+        [InlineData(typeof(Pesquisa))]
         public void RegistroEscreveERemoveAsChavesDoControle(Type controle)
         {
             string chave = @"CLSID\" + controle.GUID.ToString("B");
