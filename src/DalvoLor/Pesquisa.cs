@@ -43,6 +43,7 @@ namespace DalvoLor
             {
                 InitializeComponent();
                 contextMenuFavoritos.Renderer = new contextMenuRenderer();
+                menuModulos.Renderer = new menuToolbarRelatorioRenderer();
                 Repaint();
             }
             catch (Exception ex)
