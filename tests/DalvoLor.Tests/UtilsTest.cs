@@ -65,11 +65,20 @@ namespace DalvoLor.Tests
             Assert.Equal(altura - ControleTreeview.ALTURA_TITULO - TreeViewModulo.ALTURA_ITEM, controle.HeightFinalSobrando);
         }
 
+        // como o regasm: a funcao do tipo ou, se ele nao tem, a da classe base
         static void ChamaFuncaoDeRegistro(Type t, Type atributo)
         {
-            MethodInfo funcao = t.GetMethods(BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public)
-                .Single(m => m.IsDefined(atributo, false));
-            funcao.Invoke(null, new object[] { t });
+            for (Type tipo = t; tipo != null; tipo = tipo.BaseType)
+            {
+                MethodInfo funcao = tipo.GetMethods(BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly)
+                    .SingleOrDefault(m => m.IsDefined(atributo, false));
+                if (funcao != null)
+                {
+                    funcao.Invoke(null, new object[] { t });
+                    return;
+                }
+            }
+            throw new MissingMethodException(t.Name, atributo.Name);
         }
 
         [Theory]

@@ -1,5 +1,3 @@
-using System;
-using System.ComponentModel;
 using System.Runtime.InteropServices;
 using Microsoft.VisualBasic;
 
@@ -21,22 +19,6 @@ namespace DalvoLor
             : base("apuracao.png", "Apuração")
         {
             this.Name = "ApuracaoIcon";
-        }
-
-        // Registra o controle ActiveX no registro do COM+
-        [EditorBrowsable(EditorBrowsableState.Always)]
-        [ComRegisterFunction()]
-        static void Register(Type t)
-        {
-            ComRegistration.RegisterControl(t);
-        }
-
-        // Remove o controle ActiveX do registro do COM+
-        [EditorBrowsable(EditorBrowsableState.Always)]
-        [ComUnregisterFunction()]
-        static void Unregister(Type t)
-        {
-            ComRegistration.UnregisterControl(t);
         }
 
         public delegate void botaoIniciarClickEventHandler();

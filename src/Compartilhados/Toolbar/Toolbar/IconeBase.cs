@@ -1,6 +1,8 @@
 using System;
+using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using DalvoLor.Utils;
 
@@ -25,6 +27,22 @@ namespace DalvoLor
             this.pictureIcone.Image = GerenciaDiretorio.getImagem(this.nomeImagem);
             this.tooltip = new TooltipBase(new Font("Segoe UI Light", 9, FontStyle.Regular, GraphicsUnit.Point));
             this.setToolTip(asToolTip);
+        }
+
+        // Registra o controle ActiveX no registro do COM+ (o regasm procura a funcao tambem nas classes base)
+        [EditorBrowsable(EditorBrowsableState.Always)]
+        [ComRegisterFunction()]
+        static void Register(Type t)
+        {
+            ComRegistration.RegisterControl(t);
+        }
+
+        // Remove o controle ActiveX do registro do COM+
+        [EditorBrowsable(EditorBrowsableState.Always)]
+        [ComUnregisterFunction()]
+        static void Unregister(Type t)
+        {
+            ComRegistration.UnregisterControl(t);
         }
 
         // o evento de clique de cada icone
