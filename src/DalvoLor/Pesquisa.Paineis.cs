@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace DalvoLor
@@ -137,11 +138,18 @@ namespace DalvoLor
             botao.Name = imagem;
             botao.SizeMode = PictureBoxSizeMode.AutoSize;
             botao.Cursor = Cursors.Hand;
-            botao.Image = (Image)Properties.Resources.ResourceManager.GetObject(imagem);
-            botao.MouseEnter += delegate { botao.Image = (Image)Properties.Resources.ResourceManager.GetObject(imagem + "_s") ?? botao.Image; };
-            botao.MouseLeave += delegate { botao.Image = (Image)Properties.Resources.ResourceManager.GetObject(imagem); };
+            botao.Image = getImagemProduto(imagem);
+            botao.MouseEnter += delegate { botao.Image = getImagemProduto(imagem + "_s") ?? botao.Image; };
+            botao.MouseLeave += delegate { botao.Image = getImagemProduto(imagem); };
             botao.Click += delegate { avisaItem(nomeEvento, item); };
             return botao;
+        }
+
+        // a imagem pela propriedade de Properties.Resources com esse nome
+        private static Image getImagemProduto(string nome)
+        {
+            PropertyInfo propriedade = typeof(Properties.Resources).GetProperty(nome, BindingFlags.NonPublic | BindingFlags.Static);
+            return propriedade != null ? (Image)propriedade.GetValue(null, null) : null;
         }
 
         private void criaBusca()

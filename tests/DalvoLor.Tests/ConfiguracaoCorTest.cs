@@ -23,6 +23,7 @@ namespace DalvoLor.Tests
                 host.setCor(cor);
                 Assert.Equal(cor, host.getCor());
                 Assert.Equal(toolbar[cor], Cores.CorToolbar.ToArgb());
+                Assert.NotNull(Resource.fechar_rel);   // a imagem da cor do tema
                 Assert.Equal(new[] { "keyDownEsc()", avisos[cor] }, recebidos);
             }
 
