@@ -137,9 +137,11 @@ namespace DalvoLor
             botao.Name = imagem;
             botao.SizeMode = PictureBoxSizeMode.AutoSize;
             botao.Cursor = Cursors.Hand;
-            botao.Image = getImagemProduto(imagem);
-            botao.MouseEnter += delegate { botao.Image = getImagemProduto(imagem + "_s") ?? botao.Image; };
-            botao.MouseLeave += delegate { botao.Image = getImagemProduto(imagem); };
+            Image normal = getImagemProduto(imagem);
+            Image selecionada = getImagemProduto(imagem + "_s") ?? normal;
+            botao.Image = normal;
+            botao.MouseEnter += delegate { botao.Image = selecionada; };
+            botao.MouseLeave += delegate { botao.Image = normal; };
             botao.Click += delegate { avisaItem(nomeEvento, item); };
             return botao;
         }
