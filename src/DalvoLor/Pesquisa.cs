@@ -52,11 +52,6 @@ namespace DalvoLor
             }
         }
 
-        protected override void WndProc(ref Message m)
-        {
-            base.WndProc(ref m);
-        }
-
         [ComRegisterFunction()]
         [EditorBrowsable(EditorBrowsableState.Always)]
         static void Register(Type t)
