@@ -49,6 +49,8 @@ static class Program
         toolbar.criaMenuFilho("Saldos", "m_saldos", "m_arquivo", "m_arquivo", "", 0, false, true, "", 1, false, "", 0, "");
         toolbar.criaMenu("&Relatórios", "m_relatorios", false, true, 1, "");
         toolbar.criaMenuFilho("Balancete", "m_balancete", "m_relatorios", "m_relatorios", "", 0, false, true, "", 1, false, "", 0, "");
+        for (int i = 1; i <= 40; i++)
+            toolbar.criaMenuFilho("Relatório " + i, "m_relatorio" + i, "m_relatorios", "m_relatorios", "", 0, false, true, "", 1, false, "", 0, "");
         toolbar.montaMenu();
         toolbar.setModuloPesquisar(1, true);
         toolbar.addEmpresa(1, 10, "Empresa Modelo", "Empresa Modelo - 10");

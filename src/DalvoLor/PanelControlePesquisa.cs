@@ -572,6 +572,7 @@ namespace DalvoLor
                     this.listaLabelTopo.Clear();
                     this.listaImagemTopo.Clear();
                     this.countTituloTopo = 0;
+                    this.Width = 0;
                     this.ultimoLocationImage = new Point(0, 0);
                     this.ultimoLocationLabel = new Point(this.ultimoLocationImage.X + 40 + 20, this.ultimoLocationImage.Y);
                     this.ultimoLocationTreeview = new Point(this.ultimoLocationLabel.X, this.ultimoLocationLabel.Y + 30);

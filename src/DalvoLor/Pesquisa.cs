@@ -31,6 +31,7 @@ namespace DalvoLor
         private PictureBox botaoPesquisar;
         private customTextBox txtPesquisa;
         private PictureBox botaoFechar;
+        private Panel panelAreaResultados;
         private PanelControlePesquisa panelResultados;
         private ContextMenuStrip contextMenuFavoritos;
         private classeFavoritos itemFavoritos;
@@ -414,6 +415,7 @@ namespace DalvoLor
             this.botaoPesquisar = new PictureBox();
             this.txtPesquisa = new customTextBox();
             this.botaoFechar = new PictureBox();
+            this.panelAreaResultados = new Panel();
             this.panelResultados = new PanelControlePesquisa();
             this.contextMenuFavoritos = new ContextMenuStrip(this.components);
             this.itemFavoritos = new classeFavoritos();
@@ -469,6 +471,12 @@ namespace DalvoLor
             this.botaoFechar.SizeMode = PictureBoxSizeMode.CenterImage;
             this.botaoFechar.Click += new EventHandler(this.botaoFechar_Click);
             // 
+            // panelAreaResultados: os resultados comecam na borda esquerda da area
+            // 
+            this.panelAreaResultados.Controls.Add(this.panelResultados);
+            this.panelAreaResultados.Dock = DockStyle.Fill;
+            this.panelAreaResultados.Name = "panelAreaResultados";
+            // 
             // panelResultados
             // 
             this.panelResultados.Dock = DockStyle.Fill;
@@ -485,7 +493,7 @@ namespace DalvoLor
             // 
             // Pesquisa
             // 
-            this.Controls.Add(this.panelResultados);
+            this.Controls.Add(this.panelAreaResultados);
             this.Controls.Add(this.panelBusca);
             this.Controls.Add(this.panelMenu);
             this.Name = "Pesquisa";

@@ -102,6 +102,19 @@ namespace DalvoLor.Tests
             Assert.Empty(Hospedeiro.Mensagens());
         }
 
+        // cada busca comeca a area de resultados do zero, a esquerda
+        [Fact]
+        public void NovaBuscaOcupaSoAsColunasAtuais()
+        {
+            PanelControlePesquisa resultados = Hospedeiro.Parte<PanelControlePesquisa>(pesquisa, "panelResultados");
+            Encontrados("lan");
+            int largura = resultados.getPanelModulos().Width;
+            Encontrados("lan");
+            Assert.Equal(largura, resultados.getPanelModulos().Width);
+            Assert.Equal(0, resultados.Left);
+            Assert.Empty(Hospedeiro.Mensagens());
+        }
+
         TreeViewModulo Coluna()
         {
             return Resultados()[0].getListaTreeviewModulo()[0];
