@@ -782,9 +782,9 @@ namespace DalvoLor
                         Image imagem = null;
                         if (File.Exists(as_caminho_imagem))
                         {
-                            FileStream fs = new FileStream(as_caminho_imagem, FileMode.Open, FileAccess.Read);
-                            imagem = System.Drawing.Image.FromStream(fs);
-                            fs.Close();
+                            using (FileStream fs = new FileStream(as_caminho_imagem, FileMode.Open, FileAccess.Read))
+                            using (Image imagemArquivo = System.Drawing.Image.FromStream(fs))
+                                imagem = new Bitmap(imagemArquivo);
                             if (imagem != null)
                             {
                                 this.BackgroundImage = imagem;

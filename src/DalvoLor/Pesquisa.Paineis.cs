@@ -22,8 +22,8 @@ namespace DalvoLor
                 "spedecf_spedfiscal", "spedfiscal_gia_st" },
             new[] { "AuditoriasESocial/itemClickAuditoriasEsocial", "auditor_esocial" },
             new[] { "AuditoriasESocial/itemClickAuditoriasEFDReinf", "auditor_efd_reinf" },
-            new[] { "AuditoriaInformativos/itemClickAuditor", "dashboard_informativos", "consulta_arquivos", "consulta_arquivos_enviados" },
-            new[] { "AuditoriaNotasFiscais/itemClickAuditor", "dashboard_notas_fiscais", "consulta_auditoria_nfe" },
+            new[] { "AuditoriaInformativos/itemClickAuditoriaInformativos", "dashboard_informativos", "consulta_arquivos", "consulta_arquivos_enviados" },
+            new[] { "AuditoriaNotasFiscais/itemClickAuditoriaNotasFiscais", "dashboard_notas_fiscais", "consulta_auditoria_nfe" },
             new[] { "ReformaTributaria/itemClickReformaTributaria", "simulador_reforma", "classificacao_tributaria", "regime_tributario",
                 "tria_reforma_tributaria", "treinamentos_reforma_tributaria" },
             new[] { "MonitorSindical/itemClickMonitorSindical", "monitoramentodasnegociacoes", "gestaodevinculos", "modelos_contratos",
@@ -49,6 +49,8 @@ namespace DalvoLor
         public event itemClickEventHandler itemClickAuditorias;
         public event itemClickEventHandler itemClickAuditoriasEsocial;
         public event itemClickEventHandler itemClickAuditoriasEFDReinf;
+        public event itemClickEventHandler itemClickAuditoriaInformativos;
+        public event itemClickEventHandler itemClickAuditoriaNotasFiscais;
         public event itemClickEventHandler itemClickReformaTributaria;
         public event itemClickEventHandler itemClickMonitorSindical;
 
@@ -76,6 +78,8 @@ namespace DalvoLor
                 case "itemClickAuditorias": evento = itemClickAuditorias; break;
                 case "itemClickAuditoriasEsocial": evento = itemClickAuditoriasEsocial; break;
                 case "itemClickAuditoriasEFDReinf": evento = itemClickAuditoriasEFDReinf; break;
+                case "itemClickAuditoriaInformativos": evento = itemClickAuditoriaInformativos; break;
+                case "itemClickAuditoriaNotasFiscais": evento = itemClickAuditoriaNotasFiscais; break;
                 case "itemClickReformaTributaria": evento = itemClickReformaTributaria; break;
                 case "itemClickMonitorSindical": evento = itemClickMonitorSindical; break;
             }
@@ -97,6 +101,9 @@ namespace DalvoLor
                     panelProduto.BringToFront();
                 }
 
+                // as linhas do painel anterior, com as suas imagens, saem da tela e da memoria
+                for (int i = panelProduto.Controls.Count - 1; i >= 0; i--)
+                    panelProduto.Controls[i].Dispose();
                 panelProduto.Controls.Clear();
                 panelProduto.Repaint(Utils.TipoRepaint.TIPO_RESULTADO_PESQUISA);
                 painelAtual = painel;
@@ -143,6 +150,11 @@ namespace DalvoLor
             botao.MouseEnter += delegate { botao.Image = selecionada; };
             botao.MouseLeave += delegate { botao.Image = normal; };
             botao.Click += delegate { avisaItem(nomeEvento, item); };
+            botao.Disposed += delegate
+            {
+                if (normal != null) normal.Dispose();
+                if (selecionada != null) selecionada.Dispose();
+            };
             return botao;
         }
 
@@ -176,6 +188,7 @@ namespace DalvoLor
             botaoBusca.Location = new Point(445, 16);
             botaoBusca.Size = new Size(32, 32);
             botaoBusca.Click += delegate { avisaBusca(painelAtual, txtBuscaProduto.Text); };
+            botaoBusca.Disposed += delegate { botaoBusca.Image.Dispose(); };
 
             linha.Controls.Add(txtBuscaProduto);
             linha.Controls.Add(botaoBusca);

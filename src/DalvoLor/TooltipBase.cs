@@ -23,13 +23,24 @@ namespace DalvoLor
 
         private void OnDraw(object sender, DrawToolTipEventArgs e)
         {
-            DrawToolTipEventArgs newArgs = new DrawToolTipEventArgs(e.Graphics, e.AssociatedWindow,
-                                        e.AssociatedControl, e.Bounds, e.ToolTipText, Color.LightGray,
-                                        ForeColor, new Font(e.Font, FontStyle.Regular));
+            using (Font fonte = new Font(e.Font, FontStyle.Regular))
+            {
+                DrawToolTipEventArgs newArgs = new DrawToolTipEventArgs(e.Graphics, e.AssociatedWindow,
+                                            e.AssociatedControl, e.Bounds, e.ToolTipText, Color.LightGray,
+                                            ForeColor, fonte);
 
-            newArgs.DrawBackground();
-            newArgs.DrawBorder();            
-            newArgs.DrawText();
+                newArgs.DrawBackground();
+                newArgs.DrawBorder();            
+                newArgs.DrawText();
+            }
+        }
+
+        // a fonte e do tooltip: vai com ele
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && _font != null)
+                _font.Dispose();
+            base.Dispose(disposing);
         }
 
         private void OnPopup(object sender, PopupEventArgs e)

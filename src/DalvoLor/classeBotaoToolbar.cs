@@ -55,15 +55,18 @@ namespace DalvoLor
             try
             {
                 Image img = null;               
-                if (File.Exists(getImagem()))
+                if (File.Exists(getImagem().Replace(".png", "_s.png")))
                 {
-                    FileStream file = new FileStream(getImagem().Replace(".png", "_s.png"), FileMode.Open, FileAccess.Read);
-                    img = Image.FromStream(file);
-                    file.Close();
+                    // copia a imagem: a do FromStream depende do arquivo aberto
+                    using (FileStream file = new FileStream(getImagem().Replace(".png", "_s.png"), FileMode.Open, FileAccess.Read))
+                    using (Image imagemArquivo = Image.FromStream(file))
+                        img = new Bitmap(imagemArquivo);
 
                     if (img != null)
                     {
+                        Image anterior = this.BackgroundImage;
                         this.BackgroundImage = img;
+                        if (anterior != null) anterior.Dispose();
                     }
                 }
 
@@ -85,15 +88,17 @@ namespace DalvoLor
             Image img = null;
             if (File.Exists(this.getImagem()) && File.Exists(this.getImagem().Replace(".png", "_d.png")))
             {
-                FileStream file = (this.Enabled) ?
+                using (FileStream file = (this.Enabled) ?
                             new FileStream(this.getImagem(), FileMode.Open, FileAccess.Read) :
-                            new FileStream(this.getImagem().Replace(".png", "_d.png"), FileMode.Open, FileAccess.Read);
-                img = Image.FromStream(file);
-                file.Close();
+                            new FileStream(this.getImagem().Replace(".png", "_d.png"), FileMode.Open, FileAccess.Read))
+                using (Image imagemArquivo = Image.FromStream(file))
+                    img = new Bitmap(imagemArquivo);
 
                 if (img != null)
                 {
+                    Image anterior = this.BackgroundImage;
                     this.BackgroundImage = img;
+                    if (anterior != null) anterior.Dispose();
                 }
             }
 
@@ -107,13 +112,15 @@ namespace DalvoLor
                 Image img = null;                
                 if (File.Exists(getImagem()))
                 {
-                    FileStream file = new FileStream(getImagem(), FileMode.Open, FileAccess.Read);
-                    img = Image.FromStream(file);
-                    file.Close();
+                    using (FileStream file = new FileStream(getImagem(), FileMode.Open, FileAccess.Read))
+                    using (Image imagemArquivo = Image.FromStream(file))
+                        img = new Bitmap(imagemArquivo);
 
                     if (img != null)
                     {
+                        Image anterior = this.BackgroundImage;
                         this.BackgroundImage = img;
+                        if (anterior != null) anterior.Dispose();
                     }
                 }
 

@@ -22,6 +22,9 @@ namespace DalvoLor
         bool isContemFilhos = false;
         string tags;
         bool isExisteItemVisivel = false;
+        // as fontes do menu aberto e fechado, as mesmas a cada abertura
+        static readonly Font fonteMenuAberto = new Font("Segoe UI Semibold", (float)15, FontStyle.Regular, GraphicsUnit.Pixel);
+        static readonly Font fonteMenuFechado = new Font("Segoe UI Light", (float)16, FontStyle.Regular, GraphicsUnit.Pixel);
 
         public bool IsContemFilhos
         {
@@ -129,7 +132,7 @@ namespace DalvoLor
                 if (this.OwnerItem == null && (this.HasItemVisible))
                 {
                     dropDownShowed = true;
-                    this.Font = new Font("Segoe UI Semibold", (float)15, FontStyle.Regular, GraphicsUnit.Pixel);
+                    this.Font = fonteMenuAberto;
                     this.ForeColor = System.Drawing.Color.Black;
                     this.BackColor = Color.White;
 
@@ -140,6 +143,7 @@ namespace DalvoLor
             {
                 MessageBox.Show("Erro classeMenuItem OnDropDownShow " + ex.Message);
             }
+            base.OnDropDownShow(e);
         }
 
         protected override void OnDropDownClosed(EventArgs e)
@@ -149,7 +153,7 @@ namespace DalvoLor
                 if (this.OwnerItem == null && (this.HasItemVisible))
                 {
                     dropDownShowed = false;                                                            
-                    this.Font = new Font("Segoe UI Light", (float)16, FontStyle.Regular, GraphicsUnit.Pixel);
+                    this.Font = fonteMenuFechado;
                     this.BackColor = Cores.CorToolbar;
                     this.ForeColor = System.Drawing.Color.White;                                        
                 }                
@@ -158,6 +162,7 @@ namespace DalvoLor
             {
                 MessageBox.Show("Erro classeMenuItem OnDropDownClosed " + ex.Message);
             }
+            base.OnDropDownClosed(e);
         }
     }
 }

@@ -513,8 +513,10 @@ namespace DalvoLor
 				Brush backgroundBrush = Brushes.Black;
 				e.Graphics.DrawString(titulo, ((Control)sender).Font, backgroundBrush, e.Bounds.X, e.Bounds.Y); 
                 Color cor = ((e.State & DrawItemState.Selected) == DrawItemState.Selected) ? Color.LightGray : Color.White;
-				e.Graphics.FillRectangle(new SolidBrush(cor), e.Bounds.X, e.Bounds.Y, e.Bounds.Width, e.Bounds.Height);
-				e.Graphics.DrawString(titulo, ((Control)sender).Font, backgroundBrush, e.Bounds, new StringFormat(StringFormatFlags.DisplayFormatControl));
+				using (SolidBrush brushFundo = new SolidBrush(cor))
+					e.Graphics.FillRectangle(brushFundo, e.Bounds.X, e.Bounds.Y, e.Bounds.Width, e.Bounds.Height);
+				using (StringFormat formato = new StringFormat(StringFormatFlags.DisplayFormatControl))
+					e.Graphics.DrawString(titulo, ((Control)sender).Font, backgroundBrush, e.Bounds, formato);
 			}
 			catch (Exception ex) 
 			{ 
@@ -542,9 +544,11 @@ namespace DalvoLor
             {
                 foreach (classeMenuItemRelatorio item in menuToolbarRelatorio.Items)
                 {
+                        Image anterior = item.Image;
                         Bitmap bmp = new Bitmap(item.Image);
                         bmp.MakeTransparent();
                         item.Image = bmp;
+                        anterior.Dispose();
                         item.ForeColor = Cores.CorToolbar;
                 }
             }
@@ -562,6 +566,10 @@ namespace DalvoLor
         if (disposing && (components != null))
         {
             components.Dispose();
+        }
+        if (disposing && tooltipButton != null)
+        {
+            tooltipButton.Dispose();
         }
         base.Dispose(disposing);
     }

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -53,6 +54,16 @@ namespace DalvoLor.Tests
                 Button indicador = icone.Controls.OfType<Button>().Single();
                 Chama(icone, quantidade, 120);
                 Assert.True(indicador.Visible);
+                // repintar nao troca a regiao do indicador (no Windows, trocar a regiao repinta, sem fim); so a troca de tamanho
+                indicador.Refresh();
+                Region regiao = indicador.Region;
+                indicador.Refresh();
+                Assert.Same(regiao, indicador.Region);
+                Assert.Equal(30, indicador.Width);
+                Chama(icone, quantidade, 5);
+                indicador.Refresh();
+                Assert.NotSame(regiao, indicador.Region);
+                Assert.Equal(22, indicador.Width);
                 Chama(icone, quantidade, 0);
                 Assert.False(indicador.Visible);
             }

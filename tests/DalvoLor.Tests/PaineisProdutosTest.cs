@@ -13,8 +13,8 @@ namespace DalvoLor.Tests
         [InlineData("openCheckpoint", "agenda_de_obrigacoes:itemClickCheckpoint(1) tributacao_sn_cnae:itemClickCheckpoint(10)", "Checkpoint")]
         [InlineData("openAuditorFiscal", "dashboard_auditor:itemClickAuditor(1) menu_cruzamentos:itemClickAuditor(3) auditor_dctf_ecac:itemClickAuditorias(1) auditor_sped_sefedoc:itemClickAuditorias(10) cruzamento_dirf_dctf:itemClickCruzamentos(1) spedfiscal_gia_st:itemClickCruzamentos(11)", null)]
         [InlineData("openAuditoriasESocial", "auditor_esocial:itemClickAuditoriasEsocial(1) auditor_efd_reinf:itemClickAuditoriasEFDReinf(1)", null)]
-        [InlineData("openAuditoriaInformativos", "dashboard_informativos:itemClickAuditor(1) consulta_arquivos_enviados:itemClickAuditor(3)", null)]
-        [InlineData("openAuditoriaNotasFiscais", "dashboard_notas_fiscais:itemClickAuditor(1) consulta_auditoria_nfe:itemClickAuditor(2)", null)]
+        [InlineData("openAuditoriaInformativos", "dashboard_informativos:itemClickAuditoriaInformativos(1) consulta_arquivos_enviados:itemClickAuditoriaInformativos(3)", null)]
+        [InlineData("openAuditoriaNotasFiscais", "dashboard_notas_fiscais:itemClickAuditoriaNotasFiscais(1) consulta_auditoria_nfe:itemClickAuditoriaNotasFiscais(2)", null)]
         [InlineData("openReformaTributaria", "simulador_reforma:itemClickReformaTributaria(1) treinamentos_reforma_tributaria:itemClickReformaTributaria(5)", "ReformaTributaria")]
         [InlineData("openMonitorSindical", "monitoramentodasnegociacoes:itemClickMonitorSindical(1) treinamentosobremodulo:itemClickMonitorSindical(6)", "MonitorSindical")]
         public void PainelDoProdutoAvisaItensEBusca(string abrir, string cliques, string busca)

@@ -52,6 +52,13 @@ namespace DalvoLor.Tests
             Assert.Equal(new[] { "m_saldos_botao", "m_lancamentos_botao" }, botoes.Select(b => b.Name).ToArray());
             Assert.Equal("saldos.png", botoes[0].nomeImagem);
 
+            // o tema tem a imagem do botao mas nao a "_s": o mouse em cima mantem a imagem, sem erro
+            UtilsTest.CriaImagens("lancamentos.png");
+            Cores.CorAtual = Cores.COR_AZUL;
+            foreach (string evento in new[] { "OnMouseEnter", "OnMouseLeave" })
+                typeof(ToolStripItem).GetMethod(evento, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(botoes[1], new object[] { EventArgs.Empty });
+            Assert.Equal(10, botoes[1].BackgroundImage.Width);
+
             Item("m_lancamentos").PerformClick();
             botoes[0].PerformClick();
             Assert.Equal(new[] { "menuOpClick(m_lancamentos,1)", "menuOpClick(m_saldos_botao,1)" }, recebidos);
@@ -164,6 +171,10 @@ namespace DalvoLor.Tests
             Assert.False(empresas.Visible);
             host.resetEmpresas();
             Assert.Equal("0", host.getTotalEmpresas());
+            // o combo vazio e desenhado sem item (indice -1), como o Windows faz
+            using (Bitmap bmp = new Bitmap(220, 20))
+            using (Graphics g = Graphics.FromImage(bmp))
+                Hospedeiro.Dispara(empresas, "DrawItem", new DrawItemEventArgs(g, empresas.Font, new Rectangle(0, 0, 220, 20), -1, DrawItemState.Focus));
             Assert.Empty(Hospedeiro.Mensagens());
         }
 

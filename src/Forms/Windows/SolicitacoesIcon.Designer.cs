@@ -10,6 +10,9 @@ namespace DalvoLor {
             if (disposing && (components != null)) {
                 components.Dispose();
             }
+            if (disposing && tooltip != null) {
+                tooltip.Dispose();
+            }
             base.Dispose(disposing);
         }
 

@@ -116,29 +116,39 @@ namespace DalvoLor {
             if(iiQuantidadeNotificacoes > 0) {
                 string laStrNotificacoes;
                 if(iiQuantidadeNotificacoes < 10) {
-                    btnIndicadorNotificacoes.Size = new System.Drawing.Size(22, 22);
-                    btnIndicadorNotificacoes.Location = new System.Drawing.Point(19, 1);
-                    GraphicsPath gp = new GraphicsPath();
-                    gp.AddEllipse(1, 1, btnIndicadorNotificacoes.Width - 4, btnIndicadorNotificacoes.Height - 4);
-                    btnIndicadorNotificacoes.Region = new Region(gp);
+                    // so quando o tamanho muda: trocar a regiao redesenha o botao, e isto roda no Paint
+                    if(btnIndicadorNotificacoes.Size != new System.Drawing.Size(22, 22)) {
+                        btnIndicadorNotificacoes.Size = new System.Drawing.Size(22, 22);
+                        btnIndicadorNotificacoes.Location = new System.Drawing.Point(19, 1);
+                        using(GraphicsPath gp = new GraphicsPath()) {
+                            gp.AddEllipse(1, 1, btnIndicadorNotificacoes.Width - 4, btnIndicadorNotificacoes.Height - 4);
+                            btnIndicadorNotificacoes.Region = new Region(gp);
+                        }
+                    }
                     xPosicaoString = 5;	//x px da margem esquerda.
                     yPosicaoString = 3;
                     laStrNotificacoes = iiQuantidadeNotificacoes.ToString();
                 } else if(iiQuantidadeNotificacoes < 100) {
-                    btnIndicadorNotificacoes.Size = new System.Drawing.Size(22, 22);
-                    btnIndicadorNotificacoes.Location = new System.Drawing.Point(19, 1);
-                    GraphicsPath gp = new GraphicsPath();
-                    gp.AddEllipse(1, 1, btnIndicadorNotificacoes.Width - 4, btnIndicadorNotificacoes.Height - 4);
-                    btnIndicadorNotificacoes.Region = new Region(gp);
+                    if(btnIndicadorNotificacoes.Size != new System.Drawing.Size(22, 22)) {
+                        btnIndicadorNotificacoes.Size = new System.Drawing.Size(22, 22);
+                        btnIndicadorNotificacoes.Location = new System.Drawing.Point(19, 1);
+                        using(GraphicsPath gp = new GraphicsPath()) {
+                            gp.AddEllipse(1, 1, btnIndicadorNotificacoes.Width - 4, btnIndicadorNotificacoes.Height - 4);
+                            btnIndicadorNotificacoes.Region = new Region(gp);
+                        }
+                    }
                     xPosicaoString = 2;	//x px da margem esquerda.
                     yPosicaoString = 3;
                     laStrNotificacoes = iiQuantidadeNotificacoes.ToString();
                 } else {
-                    btnIndicadorNotificacoes.Size = new System.Drawing.Size(30, 30);
-                    btnIndicadorNotificacoes.Location = new System.Drawing.Point(17, 1);
-                    GraphicsPath gp = new GraphicsPath();
-                    gp.AddEllipse(1, 1, 20, 20);
-                    btnIndicadorNotificacoes.Region = new Region(gp);
+                    if(btnIndicadorNotificacoes.Size != new System.Drawing.Size(30, 30)) {
+                        btnIndicadorNotificacoes.Size = new System.Drawing.Size(30, 30);
+                        btnIndicadorNotificacoes.Location = new System.Drawing.Point(17, 1);
+                        using(GraphicsPath gp = new GraphicsPath()) {
+                            gp.AddEllipse(1, 1, 20, 20);
+                            btnIndicadorNotificacoes.Region = new Region(gp);
+                        }
+                    }
                     xPosicaoString = 0;	//x px da margem esquerda.
                     yPosicaoString = 4;
                     laStrNotificacoes = "99+";

@@ -10,6 +10,9 @@ namespace DalvoLor {
             if (disposing && (components != null)) {
                 components.Dispose();
             }
+            if (disposing) {
+                delayTextChanged.Dispose();
+            }
             base.Dispose(disposing);
         }
 

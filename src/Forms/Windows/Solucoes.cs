@@ -119,7 +119,7 @@ namespace DalvoLor {
 
         private void txtBuscaSolucoes_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Return) this.buscar_ClickConsultaSolucoes(sender, e);
+            if (e.KeyCode == Keys.Return && txtBuscaSolucoes.Text.Length > 0) this.buscar_ClickConsultaSolucoes(sender, e);
         }
 
         private void txtBuscaSolucoes_KeyPress(object sender, KeyPressEventArgs e)

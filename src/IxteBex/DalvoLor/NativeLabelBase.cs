@@ -36,7 +36,7 @@ namespace DalvoLor
             {
                 MessageBox.Show("Erro LabelBase OnMouseHover " + ex.Message);
             }
-     
+            base.OnMouseHover(e);
 
         }
 
@@ -53,7 +53,7 @@ namespace DalvoLor
             {
                 MessageBox.Show("Erro LabelBase OnMouseLeave " + ex.Message);
             }
-  
+            base.OnMouseLeave(e);
         }
 
         public void Repaint(int atipoCor)

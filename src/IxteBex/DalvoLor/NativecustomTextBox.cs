@@ -18,7 +18,7 @@ namespace DalvoLor
                 if (m.Msg == WM_PASTE && Clipboard.ContainsText())
                 {                    
              
-                    this.Text = filtraString(Clipboard.GetText());
+                    this.SelectedText = filtraString(Clipboard.GetText());
 
                     if (this.Text.Length > 100)
                     {

@@ -360,6 +360,10 @@ namespace DalvoLor
             {
                 components.Dispose();
             }
+            if (disposing && tooltip != null)
+            {
+                tooltip.Dispose();
+            }
             base.Dispose(disposing);
         }
 

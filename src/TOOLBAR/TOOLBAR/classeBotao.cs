@@ -52,14 +52,16 @@ namespace DalvoLor
         {
             try
             {
+                Image anterior = this.BackgroundImage;
                 if (Habilitado)
                 {
-                    this.BackgroundImage = ImagemSelecionado != null ? ImagemSelecionado : ImagemHabilitado;
+                    this.BackgroundImage = ImagemSelecionado ?? ImagemHabilitado;
                 }
                 else
                 {
                     this.BackgroundImage = ImagemDesabilitado;
                 }
+                if (anterior != null) anterior.Dispose();
             }
             catch (Exception erro)
             {
@@ -72,7 +74,9 @@ namespace DalvoLor
         {
             try
             {
+                Image anterior = this.BackgroundImage;
                 this.BackgroundImage = Habilitado ? ImagemHabilitado : ImagemDesabilitado;
+                if (anterior != null) anterior.Dispose();
             }
             catch (Exception erro)
             {
@@ -123,9 +127,10 @@ namespace DalvoLor
             {
                 if (File.Exists(CaminhoImagem))
                 {
-                    var fs = new FileStream(CaminhoImagem, FileMode.Open, FileAccess.Read);
-                    image = Image.FromStream(fs);
-                    fs.Close();
+                    // copia a imagem: a do FromStream depende do arquivo aberto
+                    using (var fs = new FileStream(CaminhoImagem, FileMode.Open, FileAccess.Read))
+                    using (var imagemArquivo = Image.FromStream(fs))
+                        image = new Bitmap(imagemArquivo);
                 }
             }
             catch (Exception e)

@@ -100,11 +100,18 @@ namespace DalvoLor
                 return;
 
             bool grande = this.iiQuantidade >= 100;
-            this.btnIndicadorQuantidade.Size = grande ? new Size(30, 30) : new Size(22, 22);
-            this.btnIndicadorQuantidade.Location = new Point(grande ? 17 : 19, 1);
-            GraphicsPath gp = new GraphicsPath();
-            gp.AddEllipse(1, 1, grande ? 20 : this.btnIndicadorQuantidade.Width - 4, grande ? 20 : this.btnIndicadorQuantidade.Height - 4);
-            this.btnIndicadorQuantidade.Region = new Region(gp);
+            Size tamanho = grande ? new Size(30, 30) : new Size(22, 22);
+            // so quando o tamanho muda: trocar a regiao redesenha o botao, e isto roda no Paint
+            if (this.btnIndicadorQuantidade.Size != tamanho)
+            {
+                this.btnIndicadorQuantidade.Size = tamanho;
+                this.btnIndicadorQuantidade.Location = new Point(grande ? 17 : 19, 1);
+                using (GraphicsPath gp = new GraphicsPath())
+                {
+                    gp.AddEllipse(1, 1, grande ? 20 : this.btnIndicadorQuantidade.Width - 4, grande ? 20 : this.btnIndicadorQuantidade.Height - 4);
+                    this.btnIndicadorQuantidade.Region = new Region(gp);
+                }
+            }
 
             string strTexto = grande ? "99+" : this.iiQuantidade.ToString();
             Point posicao = grande ? new Point(0, 4) : new Point(this.iiQuantidade < 10 ? 5 : 2, 3);
@@ -112,6 +119,15 @@ namespace DalvoLor
             {
                 e.Graphics.DrawString(strTexto, font, Brushes.White, posicao);
             }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && this.tooltip != null)
+            {
+                this.tooltip.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         private void InitializeComponent()

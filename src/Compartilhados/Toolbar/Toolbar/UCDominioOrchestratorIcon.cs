@@ -220,6 +220,10 @@ namespace DalvoLor
                     this.cachedButtonImage = null;
                 }
             }
+            if (disposing && tooltip != null)
+            {
+                tooltip.Dispose();
+            }
             base.Dispose(disposing);
         }
 

@@ -161,33 +161,49 @@ namespace DalvoLor
                 
                 if (this.iiQuantidadeNotificacoes < 10)
                 {
-                    this.btnIndicadorNotificacoes.Size = new System.Drawing.Size(22, 22);
-                    this.btnIndicadorNotificacoes.Location = new System.Drawing.Point(19, 1);
-                    GraphicsPath gp = new GraphicsPath();
-                    gp.AddEllipse(1, 1, this.btnIndicadorNotificacoes.Width - 4, this.btnIndicadorNotificacoes.Height - 4);
-                    this.btnIndicadorNotificacoes.Region = new Region(gp);
+                    // so quando o tamanho muda: trocar a regiao redesenha o botao, e isto roda no Paint
+                    if (this.btnIndicadorNotificacoes.Size != new System.Drawing.Size(22, 22))
+                    {
+                        this.btnIndicadorNotificacoes.Size = new System.Drawing.Size(22, 22);
+                        this.btnIndicadorNotificacoes.Location = new System.Drawing.Point(19, 1);
+                        using (GraphicsPath gp = new GraphicsPath())
+                        {
+                            gp.AddEllipse(1, 1, this.btnIndicadorNotificacoes.Width - 4, this.btnIndicadorNotificacoes.Height - 4);
+                            this.btnIndicadorNotificacoes.Region = new Region(gp);
+                        }
+                    }
                     intX = 5;
                     intY = 3;
                     strTexto = this.iiQuantidadeNotificacoes.ToString();
                 }
                 else if (this.iiQuantidadeNotificacoes < 100)
                 {
-                    this.btnIndicadorNotificacoes.Size = new System.Drawing.Size(22, 22);
-                    this.btnIndicadorNotificacoes.Location = new System.Drawing.Point(19, 1);
-                    GraphicsPath gp = new GraphicsPath();
-                    gp.AddEllipse(1, 1, this.btnIndicadorNotificacoes.Width - 4, this.btnIndicadorNotificacoes.Height - 4);
-                    this.btnIndicadorNotificacoes.Region = new Region(gp);
+                    if (this.btnIndicadorNotificacoes.Size != new System.Drawing.Size(22, 22))
+                    {
+                        this.btnIndicadorNotificacoes.Size = new System.Drawing.Size(22, 22);
+                        this.btnIndicadorNotificacoes.Location = new System.Drawing.Point(19, 1);
+                        using (GraphicsPath gp = new GraphicsPath())
+                        {
+                            gp.AddEllipse(1, 1, this.btnIndicadorNotificacoes.Width - 4, this.btnIndicadorNotificacoes.Height - 4);
+                            this.btnIndicadorNotificacoes.Region = new Region(gp);
+                        }
+                    }
                     intX = 2;
                     intY = 3;
                     strTexto = this.iiQuantidadeNotificacoes.ToString();
                 }
                 else
                 {
-                    this.btnIndicadorNotificacoes.Size = new System.Drawing.Size(30, 30);
-                    this.btnIndicadorNotificacoes.Location = new System.Drawing.Point(17, 1);
-                    GraphicsPath gp = new GraphicsPath();
-                    gp.AddEllipse(1, 1, 20, 20);
-                    this.btnIndicadorNotificacoes.Region = new Region(gp);
+                    if (this.btnIndicadorNotificacoes.Size != new System.Drawing.Size(30, 30))
+                    {
+                        this.btnIndicadorNotificacoes.Size = new System.Drawing.Size(30, 30);
+                        this.btnIndicadorNotificacoes.Location = new System.Drawing.Point(17, 1);
+                        using (GraphicsPath gp = new GraphicsPath())
+                        {
+                            gp.AddEllipse(1, 1, 20, 20);
+                            this.btnIndicadorNotificacoes.Region = new Region(gp);
+                        }
+                    }
                     intX = 0;
                     intY = 4;
                     strTexto = "99+";
@@ -215,6 +231,10 @@ namespace DalvoLor
             if (disposing && components != null)
             {
                 components.Dispose();
+            }
+            if (disposing && tooltip != null)
+            {
+                tooltip.Dispose();
             }
             base.Dispose(disposing);
         }

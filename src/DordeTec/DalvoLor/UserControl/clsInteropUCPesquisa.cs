@@ -49,6 +49,12 @@ namespace DalvoLor
         [DispId(14)]
         void itemClickAuditoriasEFDReinf(Int32 ai_item);
 
+        [DispId(15)]
+        void itemClickAuditoriaInformativos(Int32 ai_item);
+
+        [DispId(16)]
+        void itemClickAuditoriaNotasFiscais(Int32 ai_item);
+
         [DispId(20)]
         void buscarClickReformaTributaria(string as_busca);
 

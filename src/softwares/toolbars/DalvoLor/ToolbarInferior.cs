@@ -714,7 +714,7 @@ namespace DalvoLor
             {
                 if (component is classeBotao)
                 {
-                    if ((classeBotao)component != btnRetangularPadrao)
+                    if ((classeBotao)component != btnCircularPadrao)
                         itemRemoverCentraldeSolucoes.Add((classeBotao)component);
                 }
             }
@@ -778,38 +778,56 @@ namespace DalvoLor
             foreach (classeBotao btn in itemRemoverAtendimento)
             {
                 panelAtendimento.Controls.Remove(btn);
+                tooltipButton.SetToolTip(btn, null);
+                btn.Dispose();
             }
             foreach (classeBotao btn in itemRemoverProcessos)
             {
                 panelProcessos.Controls.Remove(btn);
+                tooltipButton.SetToolTip(btn, null);
+                btn.Dispose();
             }
             foreach (classeBotao btn in itemRemoverCentraldeSolucoes)
             {
                 panelCentraldeSolucoes.Controls.Remove(btn);
+                tooltipButton.SetToolTip(btn, null);
+                btn.Dispose();
             }
             foreach (classeBotao btn in itemRemoverAgenteDeComunicacao)
             {
                 panelAgenteDeComunicacao.Controls.Remove(btn);
+                tooltipButton.SetToolTip(btn, null);
+                btn.Dispose();
             }
             foreach (classeBotao btn in itemRemoverOnBalance)
             {
                 panelOnBalance.Controls.Remove(btn);
+                tooltipButton.SetToolTip(btn, null);
+                btn.Dispose();
             }
             foreach (classeBotao btn in itemRemoverESocial)
             {
                 panelESocial.Controls.Remove(btn);
+                tooltipButton.SetToolTip(btn, null);
+                btn.Dispose();
             }
             foreach (classeBotao btn in itemRemoverDocFiscais)
             {
                 panelDocFiscais.Controls.Remove(btn);
+                tooltipButton.SetToolTip(btn, null);
+                btn.Dispose();
             }
             foreach (classeBotao btn in itemRemoverIceberg)
             {
                 panelIceberg.Controls.Remove(btn);
+                tooltipButton.SetToolTip(btn, null);
+                btn.Dispose();
             }
             foreach (classeBotao btn in itemRemoverLanctosContabeis)
             {
                 panelLanctosContabeis.Controls.Remove(btn);
+                tooltipButton.SetToolTip(btn, null);
+                btn.Dispose();
             }
 
 
@@ -978,6 +996,10 @@ namespace DalvoLor
             if (disposing && components != null)
             {
                 components.Dispose();
+            }
+            if (disposing && tooltipButton != null)
+            {
+                tooltipButton.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -35,6 +35,10 @@ namespace DalvoLor {
             {
                 components.Dispose();
             }
+            if (disposing && tooltipButton != null)
+            {
+                tooltipButton.Dispose();
+            }
             base.Dispose(disposing);
         }
 

@@ -451,7 +451,7 @@ namespace DalvoLor {
 
                 menu_item.DadosFavoritos.inomeFavoritos = ab_favoritos ? as_caminho_menu_referencia : "";
 
-                if (!string.IsNullOrEmpty(menuPai_item.caminhoMenu))
+                if (menuPai_item != null && !string.IsNullOrEmpty(menuPai_item.caminhoMenu))
                     menu_item.caminhoMenu = menuPai_item.caminhoMenu + "\\" + menu_item.Text;
                 else
                     menu_item.caminhoMenu = menu_item.Text;
@@ -584,7 +584,7 @@ namespace DalvoLor {
                         
                         menuStrip1.Items.Add(menu);
                     }
-                    else
+                    else if (menu.menuPai != null)
                     {
                         if (menu.Text == "-")
                         {
@@ -606,6 +606,7 @@ namespace DalvoLor {
                         }														
                     }
                 }
+                graphics.Dispose();
 
                 criaToolbarOrdenada();
 
@@ -666,13 +667,10 @@ namespace DalvoLor {
 
                 if (File.Exists(menu_botao.getImagem()))
                 {
-                    System.IO.FileStream stream;
-
-                    stream = new System.IO.FileStream(menu_botao.getImagem(), FileMode.Open, FileAccess.Read);
-
-                    imagem = Image.FromStream(stream);
-
-                    stream.Close();
+                    // copia a imagem: a do FromStream depende do arquivo aberto
+                    using (System.IO.FileStream stream = new System.IO.FileStream(menu_botao.getImagem(), FileMode.Open, FileAccess.Read))
+                    using (Image imagemArquivo = Image.FromStream(stream))
+                        imagem = new Bitmap(imagemArquivo);
 
                     if (imagem != null)
                         menu_botao.BackgroundImage = imagem;
@@ -1124,13 +1122,9 @@ namespace DalvoLor {
 
                             if (File.Exists(((classeBotaoToolbar)item_botao[0]).getImagem()))
                             {
-                                System.IO.FileStream stream;
-
-                                stream = new System.IO.FileStream(((classeBotaoToolbar)item_botao[0]).getImagem(), FileMode.Open, FileAccess.Read);
-
-                                imagem = Image.FromStream(stream);
-
-                                stream.Close();
+                                using (System.IO.FileStream stream = new System.IO.FileStream(((classeBotaoToolbar)item_botao[0]).getImagem(), FileMode.Open, FileAccess.Read))
+                                using (Image imagemArquivo = Image.FromStream(stream))
+                                    imagem = new Bitmap(imagemArquivo);
 
                                 if (imagem != null)
                                     ((classeBotaoToolbar)item_botao[0]).BackgroundImage = imagem;
@@ -1381,6 +1375,10 @@ namespace DalvoLor {
             {
                 e.DrawBackground();
 
+                // sem item (combo vazio ou sem selecao) so o fundo
+                if (e.Index < 0)
+                    return;
+
                 Empresa size = (Empresa)cbEmpresas.Items[e.Index];
                 Brush foreColor;
 
@@ -1402,7 +1400,8 @@ namespace DalvoLor {
                 else
                     bkgcolor = Color.White;
 
-                e.Graphics.FillRectangle(new SolidBrush(bkgcolor), r.X, r.Y, r.Width, r.Height);
+                using (SolidBrush brushFundo = new SolidBrush(bkgcolor))
+                    e.Graphics.FillRectangle(brushFundo, r.X, r.Y, r.Width, r.Height);
 
                 StringFormat drawFormatLeft = new StringFormat();
                 drawFormatLeft.Alignment = StringAlignment.Near;
@@ -1413,8 +1412,11 @@ namespace DalvoLor {
                 drawFormatRight.LineAlignment = StringAlignment.Center;
 
                 e.Graphics.DrawString(size.Nome, ((Control)sender).Font, foreColor, r1, drawFormatLeft);
-                e.Graphics.DrawString("-", ((Control)sender).Font, foreColor, r2, new StringFormat(StringFormatFlags.DirectionRightToLeft));
+                using (StringFormat drawFormatSeparador = new StringFormat(StringFormatFlags.DirectionRightToLeft))
+                    e.Graphics.DrawString("-", ((Control)sender).Font, foreColor, r2, drawFormatSeparador);
                 e.Graphics.DrawString(size.Codigo.ToString(), ((Control)sender).Font, foreColor, r3, drawFormatRight);
+                drawFormatLeft.Dispose();
+                drawFormatRight.Dispose();
             }
             catch (Exception err) { MessageBox.Show("Erro cbEmpresas_DrawItem " + err.Message); }
 		}
@@ -1489,7 +1491,7 @@ namespace DalvoLor {
                 if (isClickBotaoEsquerdoUsuario)
                 {
                     Point point = lblInformacoesUsuario.PointToScreen(new Point(0, 0));
-                    point.X += (lblInformacoesUsuario.Width - contextMenucbEmpresa.Width + 17);
+                    point.X += (lblInformacoesUsuario.Width - contextMenuUsuario.Width + 17);
                     point.Y += lblInformacoesUsuario.Height;
 
                     contextMenuUsuario.Show(point);
