@@ -146,7 +146,7 @@ namespace DalvoLor
         {
             try
             {
-                setCor(1);
+                setCor(Cores.COR_AZUL);
             }
             catch (Exception erro)
             {
@@ -158,7 +158,7 @@ namespace DalvoLor
         {
             try
             {
-                setCor(2);
+                setCor(Cores.COR_CINZA);
             }
             catch (Exception erro)
             {
@@ -170,7 +170,7 @@ namespace DalvoLor
         {
             try
             {
-                setCor(3);
+                setCor(Cores.COR_VERDE);
             }
             catch (Exception erro)
             {
@@ -182,7 +182,7 @@ namespace DalvoLor
         {
             try
             {
-                setCor(4);
+                setCor(Cores.COR_MINEREX_CALLERIA);
             }
             catch (Exception erro)
             {
@@ -194,7 +194,7 @@ namespace DalvoLor
         {
             try
             {
-                panelEngrenagem.Repaint(3);
+                panelEngrenagem.Repaint(TipoRepaint.TIPO_RESULTADO_PESQUISA);
                 imagem.BackColor = Cores.CorResultadoPesquisa;
             }
             catch (Exception erro)
@@ -265,7 +265,7 @@ namespace DalvoLor
                         }
 
                         break;
-                    case 4: //Minerex Calleria
+                    case Cores.COR_MINEREX_CALLERIA: //Minerex Calleria
                         Cores.CorToolbar = Color.FromArgb(59, 64, 66);
                         Cores.CorPesquisar = Color.FromArgb(80, 86, 88);
                         Cores.CorResultadoPesquisa = Color.FromArgb(70, 76, 78);

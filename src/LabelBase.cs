@@ -1,5 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
+using DalvoLor.Utils;
 
 namespace DalvoLor
 {
@@ -12,7 +13,7 @@ namespace DalvoLor
         {
             try
             {
-                Repaint(1);
+                Repaint(TipoRepaint.TIPO_TOOLBAR);
 
                 this.ForeColor = Color.White;
                 this.Font = new Font("Segoe UI", 12f, FontStyle.Regular);
@@ -27,7 +28,7 @@ namespace DalvoLor
         {
             try
             {
-                if (tipoCor == 1)
+                if (tipoCor == TipoRepaint.TIPO_TOOLBAR)
                 {
                     this.BackColor = Cores.CorSelecaoLabelToolbar; 
                 }
@@ -44,7 +45,7 @@ namespace DalvoLor
         {
             try
             {
-                if (tipoCor == 1)
+                if (tipoCor == TipoRepaint.TIPO_TOOLBAR)
                 {
                     this.BackColor = Cores.CorToolbar; 
                 }
@@ -63,16 +64,16 @@ namespace DalvoLor
                 this.tipoCor = atipoCor;
                 switch (atipoCor)
                 {
-                    case 1:
+                    case TipoRepaint.TIPO_TOOLBAR:
                         this.BackColor = Cores.CorToolbar;                        
                         break;
-                    case 2:
+                    case TipoRepaint.TIPO_PESQUISAR:
                         this.BackColor = Cores.CorPesquisar;                       
                         break;
-                    case 3:
+                    case TipoRepaint.TIPO_RESULTADO_PESQUISA:
                         this.BackColor = Cores.CorResultadoPesquisa;
                         break;
-                    case 4:
+                    case TipoRepaint.TIPO_LINHA_PESQUISAR:
                         this.BackColor = Cores.CorLinhaPesquisar;
                         break;
                 }

@@ -22,7 +22,7 @@ namespace DalvoLor
         {
             try
             {
-                this.Repaint(3);
+                this.Repaint(TipoRepaint.TIPO_RESULTADO_PESQUISA);
                 this.Controls.Add(arrowLeft);
                 this.Controls.Add(arrowRight);
                 this.remontaComponentesPanelControlePesquisa();
@@ -52,22 +52,22 @@ namespace DalvoLor
             {
                 switch (aiTipo)
                 {
-                    case 1:
+                    case TipoRepaint.TIPO_TOOLBAR:
                         {
                             this.BackColor = Cores.CorToolbar;
                             break;
                         }
-                    case 2:
+                    case TipoRepaint.TIPO_PESQUISAR:
                         {
                             this.BackColor = Cores.CorPesquisar;
                             break;
                         }
-                    case 3:
+                    case TipoRepaint.TIPO_RESULTADO_PESQUISA:
                         {
                             this.BackColor = Cores.CorResultadoPesquisa;
                             break;
                         }
-                    case 4:
+                    case TipoRepaint.TIPO_LINHA_PESQUISAR:
                         {
                             this.BackColor = Cores.CorLinhaPesquisar;
                             break;

@@ -147,8 +147,8 @@ namespace DalvoLor {
 
         public void Repaint() {
             try {
-                panelBase1.Repaint(3);
-                panelBase2.Repaint(3);
+                panelBase1.Repaint(TipoRepaint.TIPO_RESULTADO_PESQUISA);
+                panelBase2.Repaint(TipoRepaint.TIPO_RESULTADO_PESQUISA);
                 panelBase1.Refresh();
                 panelBase2.Refresh();
             } catch (Exception ex) {

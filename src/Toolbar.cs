@@ -82,7 +82,7 @@ namespace DalvoLor {
                 Cores.CorSelecaoLabelToolbar = Color.FromArgb(49, 54, 56);
                 Cores.CorMouseOver = Color.FromArgb(225, 217, 128);
 
-                Cores.CorAtual = 4;
+                Cores.CorAtual = Cores.COR_MINEREX_CALLERIA;
 
                 ControleModulo.ListaModulos = new List<Modulo>();
 
@@ -477,9 +477,9 @@ namespace DalvoLor {
             long ll_restante = 0;
             long ll_resultado = 0;
 
-            bool lbIsControl = false;
             bool lbIsAlt = false;
             bool lbIsShift = false;
+            bool lbIsControl = false;
 
             try
             {
@@ -491,35 +491,35 @@ namespace DalvoLor {
                 if (ll_resultado >= 0)
                 {
                     ll_restante = ll_resultado;
-                    lbIsAlt = true;
+                    lbIsShift = true;
                 }
 
                 ll_resultado = ll_restante - 512;
                 if (ll_resultado >= 0)
                 {
                     ll_restante = ll_resultado;
-                    lbIsControl = true;
+                    lbIsAlt = true;
                 }
 
                 ll_resultado = ll_restante - 256;
                 if (ll_resultado >= 0)
                 {
                     ll_restante = ll_resultado;
-                    lbIsShift = true;
+                    lbIsControl = true;
                 }
 
 
 
                 if (ll_restante > 0)
                 {
-                    if (lbIsControl)
-                        ll_restante += 262144;
-
                     if (lbIsAlt)
-                        ll_restante += 65536;
+                        ll_restante += (long)Keys.Alt;
 
                     if (lbIsShift)
-                        ll_restante += 131072;
+                        ll_restante += (long)Keys.Shift;
+
+                    if (lbIsControl)
+                        ll_restante += (long)Keys.Control;
 
 
 
@@ -1145,16 +1145,16 @@ namespace DalvoLor {
         {
             try
             {
-                panelToolbar.Repaint(1);
+                panelToolbar.Repaint(TipoRepaint.TIPO_TOOLBAR);
 
-                menuStrip1.Repaint(1);
+                menuStrip1.Repaint(TipoRepaint.TIPO_TOOLBAR);
 
-                menuStrip2.Repaint(1);
+                menuStrip2.Repaint(TipoRepaint.TIPO_TOOLBAR);
                 menuStrip2.RepaintIcones();
 
-                lblEmpresa.Repaint(1);
+                lblEmpresa.Repaint(TipoRepaint.TIPO_TOOLBAR);
 
-                lblInformacoesUsuario.Repaint(1);
+                lblInformacoesUsuario.Repaint(TipoRepaint.TIPO_TOOLBAR);
 
                 botaopesquisar.ForeColor = Cores.CorToolbar;
                 botaopesquisar.BackColor = Cores.CorToolbar;

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using System.Runtime.InteropServices;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
+using DalvoLor.Utils;
 
 namespace DalvoLor
 {
@@ -585,7 +586,7 @@ namespace DalvoLor
         {
             try
             {
-                panelGeral.Repaint(1);
+                panelGeral.Repaint(TipoRepaint.TIPO_TOOLBAR);
 
                 foreach (Control component in panelAtendimento.Controls)
                 {

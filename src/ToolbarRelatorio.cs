@@ -5,6 +5,7 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
+using DalvoLor.Utils;
 
 namespace DalvoLor
 {
@@ -364,8 +365,8 @@ namespace DalvoLor
 		{						
 			try
 			{
-				panelToolbarRelatorio.Repaint(2);
-				menuToolbarRelatorio.Repaint(2);
+				panelToolbarRelatorio.Repaint(TipoRepaint.TIPO_PESQUISAR);
+				menuToolbarRelatorio.Repaint(TipoRepaint.TIPO_PESQUISAR);
 				populaImagens();
 				opZoom.Image = opZoom.ImagemHabilitado;
 				opVisualizarImpressao.Image = opVisualizarImpressao.ImagemHabilitado;

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using System.IO;
+using DalvoLor.Utils;
 
 namespace DalvoLor
 {
@@ -11,7 +12,7 @@ namespace DalvoLor
         {            
             try
             {
-                Repaint(1);
+                Repaint(TipoRepaint.TIPO_TOOLBAR);
             }
             catch (Exception ex)
             {
@@ -25,16 +26,16 @@ namespace DalvoLor
             {
                 switch(aiTipoCor)
                 {
-                    case 1:
+                    case TipoRepaint.TIPO_TOOLBAR:
                         this.BackColor = Cores.CorToolbar;
                         break;
-                    case 2:
+                    case TipoRepaint.TIPO_PESQUISAR:
                         this.BackColor = Cores.CorPesquisar;
                         break;
-                    case 3:
+                    case TipoRepaint.TIPO_RESULTADO_PESQUISA:
                         this.BackColor = Cores.CorResultadoPesquisa;
                         break;
-                    case 4:
+                    case TipoRepaint.TIPO_LINHA_PESQUISAR:
                         this.BackColor = Cores.CorLinhaPesquisar;
                         break;
                 }
