@@ -20,7 +20,7 @@ namespace DalvoLor
 
         public static void Animate(Control ctl, Effect effect, int msec, int angle)
         {
-            ctl.Visible = (ctl.Visible) ? false : true;
+            ctl.Visible = !ctl.Visible;
         }
     }
 }

@@ -46,11 +46,11 @@ namespace DalvoLor
             : base()
         {
             InitializeComponent();
-            tooltip = new TooltipBase(new System.Drawing.Font("Segoe UI Light", (float)9, System.Drawing.FontStyle.Regular,System.Drawing.GraphicsUnit.Point));
+            tooltip = new TooltipBase(new System.Drawing.Font("Segoe UI Light", 9f, System.Drawing.FontStyle.Regular,System.Drawing.GraphicsUnit.Point));
             tooltip.SetToolTip(imagem, "Temas (Ctrl + F1)");
             try
             {
-                engrenagemAtual = DalvoLor.Utils.GerenciaDiretorio.getImagem(nomeImagem, false);
+                engrenagemAtual = GerenciaDiretorio.getImagem(nomeImagem, false);
 
                 contextMenuEngrenagem.Renderer = new menuRendererEngrenagem();
 
@@ -61,11 +61,6 @@ namespace DalvoLor
             {
                 MessageBox.Show("Erro ConfiguracaoCor ConfiguracaoCor() " + erro.Message);
             }
-        }
-
-        protected override void WndProc(ref Message m)
-        {
-            base.WndProc(ref m);
         }
 
         #region Methods
@@ -280,9 +275,9 @@ namespace DalvoLor
                         }
                         break;
                 }
-                imagem.BackgroundImage = DalvoLor.Utils.GerenciaDiretorio.getImagem(nomeImagem, false);
+                imagem.BackgroundImage = GerenciaDiretorio.getImagem(nomeImagem, false);
                 
-                engrenagemAtual = DalvoLor.Utils.GerenciaDiretorio.getImagem(nomeImagem, false);
+                engrenagemAtual = GerenciaDiretorio.getImagem(nomeImagem, false);
             }
             catch (Exception erro)
             {
@@ -331,7 +326,7 @@ namespace DalvoLor
         {        
             try
             {
-                imagem.BackgroundImage = DalvoLor.Utils.GerenciaDiretorio.getImagem(nomeImagem, false);
+                imagem.BackgroundImage = GerenciaDiretorio.getImagem(nomeImagem, false);
             }
             catch (Exception erro)
             {
@@ -345,7 +340,7 @@ namespace DalvoLor
             
             try
             {
-                imagem.BackgroundImage = DalvoLor.Utils.GerenciaDiretorio.getImagem(nomeImagem, true);
+                imagem.BackgroundImage = GerenciaDiretorio.getImagem(nomeImagem, true);
             }
             catch (Exception erro)
             {

@@ -50,7 +50,7 @@ namespace DalvoLor
 			RefreshOrchestratorButtonImage();
 			
 			// Cria o tooltip
-			this.tooltip = new TooltipBase(new System.Drawing.Font("Segoe UI Light", (float)(9), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point));
+			this.tooltip = new TooltipBase(new System.Drawing.Font("Segoe UI Light", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point));
             this.tooltip.SetToolTip(this, "Domínio Orchestrator");
 		}
 
@@ -114,12 +114,6 @@ namespace DalvoLor
 			// Re-renderiza a imagem quando o controle é redimensionado
 			RefreshOrchestratorButtonImage();
 			this.Invalidate();
-		}
-
-		// Filtro de mensagens
-		protected override void WndProc(ref Message m)
-		{
-			base.WndProc(ref m);
 		}
 
         // Registra o controle ActiveX no registro do COM+

@@ -40,15 +40,9 @@ namespace DalvoLor
 			this.BorderStyle = BorderStyle.None;
 			this.ForeColor = Cores.CorResultadoPesquisa;
 			// Carrega imagem
-            this.pictureNoticias.Image = Utils.GerenciaDiretorio.getImagem(this.nomeImagem);
-            this.tooltip = new TooltipBase(new System.Drawing.Font("Segoe UI Light", (float)(9), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point));
+            this.pictureNoticias.Image = GerenciaDiretorio.getImagem(this.nomeImagem);
+            this.tooltip = new TooltipBase(new System.Drawing.Font("Segoe UI Light", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point));
             this.tooltip.SetToolTip(this.pictureNoticias, "Notícias (Ctrl + F6)");
-		}
-
-		// Filtro de mensagens
-		protected override void WndProc(ref Message m)
-		{
-			base.WndProc(ref m);
 		}
 
         // Registra o controle ActiveX no registro do COM+

@@ -600,7 +600,7 @@ namespace DalvoLor
                     }
                     this.listaControleTreeview.Add(novo);
                     this.controleTreeviewAtual = novo;
-                    this.controleTreeviewAtual.TopHeightAtual = this.topHeightAtual + 35;
+                    this.controleTreeviewAtual.TopHeightAtual = this.topHeightAtual + ControleTreeview.ALTURA_TITULO;
                 }
                 catch (Exception ex)
                 {

@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
+using DalvoLor.Utils;
 
 namespace DalvoLor
 {
@@ -105,7 +106,7 @@ namespace DalvoLor
                 for (int i = panelProduto.Controls.Count - 1; i >= 0; i--)
                     panelProduto.Controls[i].Dispose();
                 panelProduto.Controls.Clear();
-                panelProduto.Repaint(Utils.TipoRepaint.TIPO_RESULTADO_PESQUISA);
+                panelProduto.Repaint(TipoRepaint.TIPO_RESULTADO_PESQUISA);
                 painelAtual = painel;
 
                 foreach (string[] itens in ITENS_PAINEIS)

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
+using DalvoLor.Utils;
 
 namespace DalvoLor
 {
@@ -19,7 +20,7 @@ namespace DalvoLor
 
         public const string EventsId = "c867c7bc-1c1b-4a67-b273-32b6fa6a227c";
 
-        private DalvoLor.Utils.Medidas medidas = new DalvoLor.Utils.Medidas();
+        private Medidas medidas = new Medidas();
 
         private bool ToolTipShowed;
 
@@ -37,17 +38,12 @@ namespace DalvoLor
             this.BorderStyle = BorderStyle.None;
             this.ForeColor = Cores.CorResultadoPesquisa;
             
-            this.publicacaoDocumentosExternos.Image = DalvoLor.Utils.GerenciaDiretorio.getImagem(nomeImagem,false);
+            this.publicacaoDocumentosExternos.Image = GerenciaDiretorio.getImagem(nomeImagem,false);
 
             this.tooltip = new TooltipBase(new Font("Segoe UI Light", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point));
             this.tooltip.SetToolTip(this.publicacaoDocumentosExternos, "Publicação de Documentos Externos (Ctrl + F2)");            
         }       
       
-
-        protected override void WndProc(ref Message m)
-        {
-            base.WndProc(ref m);
-        }
 
         [ComRegisterFunction, EditorBrowsable(EditorBrowsableState.Always)]
         private static void Register(Type t)
@@ -92,7 +88,7 @@ namespace DalvoLor
         {
             try
             {
-                this.publicacaoDocumentosExternos.Image = DalvoLor.Utils.GerenciaDiretorio.getImagem(nomeImagem, true);
+                this.publicacaoDocumentosExternos.Image = GerenciaDiretorio.getImagem(nomeImagem, true);
             }
             catch (Exception ex)
             {
@@ -105,7 +101,7 @@ namespace DalvoLor
         {
             try
             {
-                this.publicacaoDocumentosExternos.Image = DalvoLor.Utils.GerenciaDiretorio.getImagem(nomeImagem, false);
+                this.publicacaoDocumentosExternos.Image = GerenciaDiretorio.getImagem(nomeImagem, false);
             }
             catch (Exception ex)
             {
@@ -115,7 +111,7 @@ namespace DalvoLor
         }
 
         public void refreshImagePublicacaoDocumentosExternos() {
-            this.publicacaoDocumentosExternos.Image = DalvoLor.Utils.GerenciaDiretorio.getImagem(nomeImagem, false);
+            this.publicacaoDocumentosExternos.Image = GerenciaDiretorio.getImagem(nomeImagem, false);
         }
 
         /// <summary> 

@@ -42,14 +42,14 @@ namespace DalvoLor {
         public delegate void botaoIniciarClickEventHandler();
         public event botaoIniciarClickEventHandler botaoIniciarClickSolicitacoes;
         #endregion
-        private Utils.Medidas medidas = new Utils.Medidas();
+        private Medidas medidas = new Medidas();
         public string nomeImagem = "solicitacoes.png";
 
         public SolicitacoesIcon() {
             InitializeComponent();
             this.BorderStyle = BorderStyle.None;
             ForeColor = Cores.CorResultadoPesquisa;
-            pictureSolicitacoes.Image = DalvoLor.Utils.GerenciaDiretorio.getImagem(nomeImagem, false);
+            pictureSolicitacoes.Image = GerenciaDiretorio.getImagem(nomeImagem, false);
             tooltip = new TooltipBase(new Font("Segoe UI Light", 9, FontStyle.Regular, GraphicsUnit.Point));
             tooltip.SetToolTip(pictureSolicitacoes, "Suporte (Ctrl + F5)");
         }
@@ -71,7 +71,7 @@ namespace DalvoLor {
         /// Faz a imagem REFRESH!
         /// </summary>
         public void refreshImageSolicitacoes() {
-            pictureSolicitacoes.Image = DalvoLor.Utils.GerenciaDiretorio.getImagem(nomeImagem, false);
+            pictureSolicitacoes.Image = GerenciaDiretorio.getImagem(nomeImagem, false);
         }
 
         private int iiQuantidadeNotificacoes = 0;
@@ -93,7 +93,7 @@ namespace DalvoLor {
 
         private void pictureBox1_MouseEnter(object sender, EventArgs e) {
             try {
-                this.pictureSolicitacoes.Image = DalvoLor.Utils.GerenciaDiretorio.getImagem(nomeImagem, true);
+                this.pictureSolicitacoes.Image = GerenciaDiretorio.getImagem(nomeImagem, true);
             } catch(Exception ex) {
                 MessageBox.Show(" Erro NoticiasIcon OnMouseEnter " + ex.Message);
             }
@@ -102,7 +102,7 @@ namespace DalvoLor {
 
         private void pictureBox1_MouseLeave(object sender, EventArgs e) {
             try {
-                this.pictureSolicitacoes.Image = DalvoLor.Utils.GerenciaDiretorio.getImagem(nomeImagem, false);
+                this.pictureSolicitacoes.Image = GerenciaDiretorio.getImagem(nomeImagem, false);
             } catch(Exception ex) {
                 MessageBox.Show("Erro NoticiasIcon OnMouseLeave " + ex.Message);
             }

@@ -57,11 +57,6 @@ namespace DalvoLor {
             BorderStyle = System.Windows.Forms.BorderStyle.None;
         }
 
-        protected override void WndProc(ref Message m)
-        {
-            base.WndProc(ref m);
-        }
-
         private void buscar_ClickConsultaSolucoes(object sender, EventArgs e)
         {
             try {

@@ -42,20 +42,16 @@ namespace DalvoLor {
         public event botaoIniciarClickEventHandler botaoIniciarClick;
 
         #endregion
-        private Utils.Medidas medidas = new Utils.Medidas();
+        private Medidas medidas = new Medidas();
         public string nomeImagem = "central.png";
 
         public SolucoesIcon() {
             InitializeComponent();
             this.BorderStyle = BorderStyle.None;
             ForeColor = Cores.CorResultadoPesquisa;
-            pictureBox1.Image = DalvoLor.Utils.GerenciaDiretorio.getImagem(nomeImagem, false);
+            pictureBox1.Image = GerenciaDiretorio.getImagem(nomeImagem, false);
             tooltip = new TooltipBase(new Font("Segoe UI Light", 9, FontStyle.Regular, GraphicsUnit.Point));
             tooltip.SetToolTip(pictureBox1, "Central de Soluções (Ctrl + F3)");
-        }
-
-        protected override void WndProc(ref Message m) {
-            base.WndProc(ref m);
         }
 
         private void botaowindows_Click(object sender, EventArgs e) {
@@ -73,7 +69,7 @@ namespace DalvoLor {
 
         private void pictureBox1_MouseEnter(object sender, EventArgs e) {
             try {
-                this.pictureBox1.Image = DalvoLor.Utils.GerenciaDiretorio.getImagem(nomeImagem, true);
+                this.pictureBox1.Image = GerenciaDiretorio.getImagem(nomeImagem, true);
             } catch (Exception ex) {
                 MessageBox.Show(" Erro SolucoesIcon OnMouseEnter " + ex.Message);
             }
@@ -82,7 +78,7 @@ namespace DalvoLor {
 
         private void pictureBox1_MouseLeave(object sender, EventArgs e) {
             try {
-                this.pictureBox1.Image = DalvoLor.Utils.GerenciaDiretorio.getImagem(nomeImagem, false);
+                this.pictureBox1.Image = GerenciaDiretorio.getImagem(nomeImagem, false);
             } catch (Exception ex) {
                 MessageBox.Show("Erro SolucoesIcon OnMouseLeave " + ex.Message);
             }
@@ -90,7 +86,7 @@ namespace DalvoLor {
         }
 
         public void refreshImage() {
-            pictureBox1.Image = DalvoLor.Utils.GerenciaDiretorio.getImagem(nomeImagem, false);
+            pictureBox1.Image = GerenciaDiretorio.getImagem(nomeImagem, false);
         }
     }
 }

@@ -108,11 +108,6 @@ namespace DalvoLor {
             }
         }
 
-        protected override void WndProc(ref Message m)
-        {
-            base.WndProc(ref m);
-        }
-
         [ComRegisterFunction()]
         [EditorBrowsable(EditorBrowsableState.Always)]
         private static void Register(Type t)
@@ -393,7 +388,7 @@ namespace DalvoLor {
             try
             {
                 if (ab_favoritos){
-                    controleMenu = (ControleModulo.ModuloAtivo).getControleMenu();
+                    controleMenu = ControleModulo.ModuloAtivo.getControleMenu();
                 }
                 else{
                     controleMenu = ControleModulo.ListaModulos.Find(delegate(Modulo moduloFind)
@@ -532,11 +527,11 @@ namespace DalvoLor {
 
         public static int MeasureDisplayStringWidth(Graphics graphics, string text, Font font)
         {
-            System.Drawing.StringFormat format = new System.Drawing.StringFormat();
-            System.Drawing.RectangleF rect = new System.Drawing.RectangleF(0, 0, 1000, 1000);
-            System.Drawing.CharacterRange[] ranges = 
+            StringFormat format = new StringFormat();
+            RectangleF rect = new RectangleF(0, 0, 1000, 1000);
+            CharacterRange[] ranges = 
             {
-                new System.Drawing.CharacterRange(0, text.Length)
+                new CharacterRange(0, text.Length)
             };
 
             try
@@ -668,7 +663,7 @@ namespace DalvoLor {
                 if (File.Exists(menu_botao.getImagem()))
                 {
                     // copia a imagem: a do FromStream depende do arquivo aberto
-                    using (System.IO.FileStream stream = new System.IO.FileStream(menu_botao.getImagem(), FileMode.Open, FileAccess.Read))
+                    using (FileStream stream = new FileStream(menu_botao.getImagem(), FileMode.Open, FileAccess.Read))
                     using (Image imagemArquivo = Image.FromStream(stream))
                         imagem = new Bitmap(imagemArquivo);
 
@@ -716,10 +711,7 @@ namespace DalvoLor {
         {
             try
             {
-                int index = aiindex;
-                index -= 1;
-
-                cbEmpresas.SelectedIndex = index;
+                cbEmpresas.SelectedIndex = aiindex - 1;
             }
             catch (Exception err) { MessageBox.Show("Erro selecionaEmpresa " + err.Message); }			
         }
@@ -1122,7 +1114,7 @@ namespace DalvoLor {
 
                             if (File.Exists(((classeBotaoToolbar)item_botao[0]).getImagem()))
                             {
-                                using (System.IO.FileStream stream = new System.IO.FileStream(((classeBotaoToolbar)item_botao[0]).getImagem(), FileMode.Open, FileAccess.Read))
+                                using (FileStream stream = new FileStream(((classeBotaoToolbar)item_botao[0]).getImagem(), FileMode.Open, FileAccess.Read))
                                 using (Image imagemArquivo = Image.FromStream(stream))
                                     imagem = new Bitmap(imagemArquivo);
 

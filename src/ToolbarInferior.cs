@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 using DalvoLor.Utils;
 
 namespace DalvoLor
@@ -134,7 +133,6 @@ namespace DalvoLor
                 widthBarraESocial = panelESocial.Width;
                 widthBarraDocFiscais = panelDocFiscais.Width;
                 widthBarraIceberg = panelIceberg.Width;
-                widthBarraIceberg = panelIceberg.Width;
                 widthBarraLanctosContabeis = panelLanctosContabeis.Width;
 
             }
@@ -148,11 +146,6 @@ namespace DalvoLor
         #endregion
 
         #region PRIVATE SUBS
-
-        protected override void WndProc(ref System.Windows.Forms.Message m)
-        {
-            base.WndProc(ref m);
-        }
 
         [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Always), ComRegisterFunction()]
         static void Register(Type t)
@@ -389,7 +382,6 @@ namespace DalvoLor
         {
             try
             {
-                Panel panel = this.panelAtendimento;
                 foreach (Control component in getPanel(aiTipo).Controls)
                 {
                     if (component.Name == asNomeComponente)
@@ -485,7 +477,7 @@ namespace DalvoLor
 
         public void setConexaoAtendimento(bool ab_conectado)
         {
-            this.btnConexao.nomeImagemPadrao = ab_conectado == true ? "at_desconectar" : "at_conectar";
+            this.btnConexao.nomeImagemPadrao = ab_conectado ? "at_desconectar" : "at_conectar";
             this.btnConexao.BackgroundImage = this.btnConexao.getImagem(false);
         }
 
@@ -573,7 +565,7 @@ namespace DalvoLor
 
             //adiciona evento de click ao botão 
             btnTemporario.Click += btnAtendimento_Click;
-            btnTemporario.BackgroundImage = btnTemporario.getImagem(false); ;
+            btnTemporario.BackgroundImage = btnTemporario.getImagem(false);
 
 
             //ajusta o tamanho do table layout
@@ -697,7 +689,7 @@ namespace DalvoLor
             {
                 if (component is classeBotao)
                 {
-                    if ((classeBotao)component != btnConexao)
+                    if (component != btnConexao)
                         itemRemoverAtendimento.Add((classeBotao)component);
                 }
             }
@@ -706,7 +698,7 @@ namespace DalvoLor
             {
                 if (component is classeBotao)
                 {
-                    if ((classeBotao)component != btnRetangularPadrao)
+                    if (component != btnRetangularPadrao)
                         itemRemoverProcessos.Add((classeBotao)component);
                 }
             }
@@ -715,7 +707,7 @@ namespace DalvoLor
             {
                 if (component is classeBotao)
                 {
-                    if ((classeBotao)component != btnCircularPadrao)
+                    if (component != btnCircularPadrao)
                         itemRemoverCentraldeSolucoes.Add((classeBotao)component);
                 }
             }
@@ -724,7 +716,7 @@ namespace DalvoLor
             {
                 if (component is classeBotao)
                 {
-                    if ((classeBotao)component != btnRetangularPadrao)
+                    if (component != btnRetangularPadrao)
                         itemRemoverAgenteDeComunicacao.Add((classeBotao)component);
                 }
             }
@@ -733,7 +725,7 @@ namespace DalvoLor
             {
                 if (component is classeBotao)
                 {
-                    if ((classeBotao)component != btnRetangularPadrao)
+                    if (component != btnRetangularPadrao)
                         itemRemoverOnBalance.Add((classeBotao)component);
                 }
             }
@@ -742,7 +734,7 @@ namespace DalvoLor
             {
                 if (component is classeBotao)
                 {
-                    if ((classeBotao)component != btnRetangularPadrao)
+                    if (component != btnRetangularPadrao)
                         itemRemoverESocial.Add((classeBotao)component);
                 }
             }
@@ -751,7 +743,7 @@ namespace DalvoLor
             {
                 if (component is classeBotao)
                 {
-                    if ((classeBotao)component != btnRetangularPadrao)
+                    if (component != btnRetangularPadrao)
                         itemRemoverDocFiscais.Add((classeBotao)component);
                 }
             }
@@ -760,7 +752,7 @@ namespace DalvoLor
             {
                 if (component is classeBotao)
                 {
-                    if ((classeBotao)component != btnRetangularPadrao)
+                    if (component != btnRetangularPadrao)
                         itemRemoverIceberg.Add((classeBotao)component);
                 }
             }
@@ -769,7 +761,7 @@ namespace DalvoLor
             {
                 if (component is classeBotao)
                 {
-                    if ((classeBotao)component != btnRetangularPadrao)
+                    if (component != btnRetangularPadrao)
                         itemRemoverLanctosContabeis.Add((classeBotao)component);
                 }
             }

@@ -16,7 +16,6 @@ namespace DalvoLor
         public const string InterfaceId = "a2b84b70-78b8-42d3-90c2-6e74652e7580";
         public const string EventsId = "adca00a8-df14-484d-951b-02f038cda43c";
         TooltipBase tooltipButton;
-        public bool ib_boolean = false;
         private System.ComponentModel.IContainer components;
         private PanelBase panelToolbarRelatorio;
         private classeMenu menuToolbarRelatorio;
@@ -58,10 +57,6 @@ namespace DalvoLor
 			{ 
 				MessageBox.Show(" Erro ToolbarRelatorio Inicializa " + ex.Message); 
 			}
-		}
-		protected override void WndProc(ref Message m)
-		{
-			 base.WndProc(ref m);
 		}
 
 	#region COM DLL Registration Functions
@@ -127,7 +122,6 @@ namespace DalvoLor
             {
                 ue_imprime(); 
             }
-			return;
 		}
 		private void opVisualizarImpressao_Click(object sender, System.EventArgs e)
 		{ 
@@ -135,7 +129,6 @@ namespace DalvoLor
             {
                 ue_pre_visualiza(); 
             }
-			return;
 		}
 		private void opZoom_Click(object sender, System.EventArgs e)
 		{ 
@@ -143,7 +136,6 @@ namespace DalvoLor
             {
                 ue_zoom(); 
             }
-			return;
 		}
 		private void opSalvarExcel_Click(object sender, System.EventArgs e)
 		{ 
@@ -151,7 +143,6 @@ namespace DalvoLor
             {
                 ue_salvar_excel(); 
             }
-			return;
 		}
 		private void opSalvarPDF_Click(object sender, System.EventArgs e)
 		{ 
@@ -159,16 +150,14 @@ namespace DalvoLor
             {
                 ue_salvar_pdf(); 
             }
-			return;
 		}
 		private void opEnviarPorEmail_Click(object sender, System.EventArgs e)
 		{
-			if (opEnviarPorEmail.Habilitado == false) return;
+			if (!opEnviarPorEmail.Habilitado) return;
 			if (ue_email != null)
 			{
 				ue_email();
 			}
-			return;
 		}
 		private void opSalvar_Click(object sender, System.EventArgs e)
 		{ 
@@ -176,7 +165,6 @@ namespace DalvoLor
             {
                 ue_salvar(); 
             }
-			return;
 		}
 		private void opPrimeiraPagina_Click(object sender, System.EventArgs e)
 		{ 
@@ -184,7 +172,6 @@ namespace DalvoLor
             {
                 ue_primeira_pagina(); 
             }
-			return;
 		}
 		private void opPaginaAnterior_Click(object sender, System.EventArgs e)
 		{ 
@@ -192,7 +179,6 @@ namespace DalvoLor
             {
                 ue_pagina_anterior(); 
             }
-			return;
 		}
 		private void opProximaPagina_Click(object sender, System.EventArgs e)
 		{ 
@@ -200,7 +186,6 @@ namespace DalvoLor
             {
                 ue_proxima_pagina(); 
             }
-			return;
 		}
 		private void opUltimaPagina_Click(object sender, System.EventArgs e)
 		{ 
@@ -208,7 +193,6 @@ namespace DalvoLor
             {
                 ue_ultima_pagina(); 
             }
-			return;
 		}
 		private void opGraficos_Click(object sender, System.EventArgs e)
 		{ 
@@ -216,7 +200,6 @@ namespace DalvoLor
 			{
 				ue_graficos(); 
 			}
-			return;
 		}
 		private void opCores_Click(object sender, System.EventArgs e)
 		{ 
@@ -224,7 +207,6 @@ namespace DalvoLor
 			{
 				ue_cores(); 
 			}
-			return;
 		}
 		private void opPublicarAtendimento_Click(object sender, System.EventArgs e)
 		{ 
@@ -232,7 +214,6 @@ namespace DalvoLor
 			{
 				ue_publicar_atendimento(); 
 			}
-			return;
 		}
 		private void opAnexarAtendimento_Click(object sender, System.EventArgs e)
 		{ 
@@ -240,7 +221,6 @@ namespace DalvoLor
 			{
 				ue_anexar_atendimento(); 
 			}
-			return;
 		}
 		private void btnFechar_Click(object sender, System.EventArgs e)
 		{ 
@@ -248,7 +228,6 @@ namespace DalvoLor
 			{
 				ue_fechar(); 
 			}
-			return;
 		}
 		private void cbMultiRelatorio_SelectedIndexChanged(object sender, System.EventArgs e)
 		{ 
@@ -256,7 +235,6 @@ namespace DalvoLor
 			{
                 ue_combo_select_index(cbMultiRelatorio.SelectedIndex + 1); 
 			}
-			return;
 		}
 		private void btnMinimizar_Click(object sender, System.EventArgs e)
 		{ 
@@ -264,7 +242,6 @@ namespace DalvoLor
 			{
 				ue_minimizar(); 
 			}
-			return;
 		}
 		private void btnRestaurar_Click(object sender, System.EventArgs e)
 		{ 
@@ -272,7 +249,6 @@ namespace DalvoLor
 			{
 				ue_restaurar(); 
 			}
-			return;
 		}
 		public void setVisibilidadeOpcaoMenu(string nomeMenu, bool ab_visivel)
 		{		
@@ -427,8 +403,7 @@ namespace DalvoLor
 		{			
 			try
 			{
-				int li_index = aiindex;
-				li_index = li_index - 1;
+				int li_index = aiindex - 1;
 				if (li_index >= 0)
 				{
 					cbMultiRelatorio.Items.Insert(li_index, asTituloRelatorio);
@@ -442,8 +417,7 @@ namespace DalvoLor
 		{			
 			try
 			{
-				int li_index = aiindex;
-				li_index = li_index - 1;
+				int li_index = aiindex - 1;
 				if (li_index >= 0)
 				{
 					cbMultiRelatorio.SelectedIndex = li_index;
@@ -457,8 +431,7 @@ namespace DalvoLor
 		
 		public string getTituloRelatorioByIndex(int ai_index)
 		{
-			int li_index = ai_index;
-			li_index = li_index - 1;
+			int li_index = ai_index - 1;
 			if (li_index >= 0)
 			{
 				return cbMultiRelatorio.Items[li_index].ToString();
@@ -494,7 +467,7 @@ namespace DalvoLor
 		{
 			try
 			{
-				if (cbMultiRelatorio.Focused == false) 
+				if (!cbMultiRelatorio.Focused) 
 				{
 					cbMultiRelatorio.Focus();
 				}
@@ -619,10 +592,10 @@ namespace DalvoLor
 		this.cbMultiRelatorio.DropDownClosed += new System.EventHandler(this.cbMultiRelatorio_DropDownClosed);
 
 		this.panelToolbarRelatorio.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
-		this.panelToolbarRelatorio.Controls.Add((System.Windows.Forms.Control)this.btnFechar);
-		this.panelToolbarRelatorio.Controls.Add((System.Windows.Forms.Control)this.btnRestaurar);
-		this.panelToolbarRelatorio.Controls.Add((System.Windows.Forms.Control)this.btnMinimizar);
-		this.panelToolbarRelatorio.Controls.Add((System.Windows.Forms.Control)this.menuToolbarRelatorio);
+		this.panelToolbarRelatorio.Controls.Add(this.btnFechar);
+		this.panelToolbarRelatorio.Controls.Add(this.btnRestaurar);
+		this.panelToolbarRelatorio.Controls.Add(this.btnMinimizar);
+		this.panelToolbarRelatorio.Controls.Add(this.menuToolbarRelatorio);
 		this.panelToolbarRelatorio.Location = new System.Drawing.Point(0, 0);
 		this.panelToolbarRelatorio.Name = "panelToolbarRelatorio";
 		this.panelToolbarRelatorio.Size = new System.Drawing.Size(66, 790);
@@ -836,8 +809,8 @@ namespace DalvoLor
 
 		this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
 		this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-		this.Controls.Add((System.Windows.Forms.Control)this.cbMultiRelatorio);
-		this.Controls.Add((System.Windows.Forms.Control)this.panelToolbarRelatorio);
+		this.Controls.Add(this.cbMultiRelatorio);
+		this.Controls.Add(this.panelToolbarRelatorio);
 		this.Name = "ToolbarRelatorio";
 		this.Size = new System.Drawing.Size(65, 789);
 		this.panelToolbarRelatorio.ResumeLayout(false);

@@ -38,11 +38,6 @@ namespace DalvoLor
             tooltip.SetToolTip(pictureTria,"Tria (Ctrl + F4)");                           
         }
 
-        protected override void WndProc(ref Message m)
-        {
-            base.WndProc(ref m);
-        }
-
         public TooltipBase ToolTip
         {
             get

@@ -23,8 +23,8 @@ namespace DalvoLor
         string tags;
         bool isExisteItemVisivel = false;
         // as fontes do menu aberto e fechado, as mesmas a cada abertura
-        static readonly Font fonteMenuAberto = new Font("Segoe UI Semibold", (float)15, FontStyle.Regular, GraphicsUnit.Pixel);
-        static readonly Font fonteMenuFechado = new Font("Segoe UI Light", (float)16, FontStyle.Regular, GraphicsUnit.Pixel);
+        static readonly Font fonteMenuAberto = new Font("Segoe UI Semibold", 15f, FontStyle.Regular, GraphicsUnit.Pixel);
+        static readonly Font fonteMenuFechado = new Font("Segoe UI Light", 16f, FontStyle.Regular, GraphicsUnit.Pixel);
 
         public bool IsContemFilhos
         {

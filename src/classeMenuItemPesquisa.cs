@@ -25,7 +25,7 @@ namespace DalvoLor
                 this.TextImageRelation = TextImageRelation.ImageBeforeText;            
                 this.Alignment = ToolStripItemAlignment.Left;
                 this.ImageAlign = ContentAlignment.TopLeft;
-                this.Font = new Font("Segoe UI Light", (float)10, System.Drawing.GraphicsUnit.Point);
+                this.Font = new Font("Segoe UI Light", 10f, System.Drawing.GraphicsUnit.Point);
             }
             catch(Exception erro)
             {
