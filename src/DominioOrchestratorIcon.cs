@@ -138,7 +138,7 @@ namespace DalvoLor
         public event botaoIniciarClickDominioOrchestratorEventHandler botaoIniciarClickDominioOrchestrator;
 
         // Botão clicado
-        private void botaowindows_Click(System.Object sender, System.EventArgs e)
+        private void DominioOrchestratorIcon_Click(System.Object sender, System.EventArgs e)
         {
             try
             {
@@ -168,12 +168,12 @@ namespace DalvoLor
         }
 		
 		//	Item focado
-        private void pictureBox1_MouseEnter(object sender, System.EventArgs e)
+        private void DominioOrchestratorIcon_MouseEnter(object sender, System.EventArgs e)
         {
 			// Sem mudança visual - a imagem é renderizada diretamente
         }
 
-        private void pictureBox1_MouseLeave(object sender, System.EventArgs e)
+        private void DominioOrchestratorIcon_MouseLeave(object sender, System.EventArgs e)
         {
 			// Sem mudança visual - a imagem é renderizada diretamente
         }
@@ -233,9 +233,9 @@ namespace DalvoLor
             this.MinimumSize = new System.Drawing.Size(56, 56);
             this.Name = "DominioOrchestratorIcon";
             this.Size = new System.Drawing.Size(56, 56);
-            this.Click += new System.EventHandler(this.botaowindows_Click);
-            this.MouseEnter += new System.EventHandler(this.pictureBox1_MouseEnter);
-            this.MouseLeave += new System.EventHandler(this.pictureBox1_MouseLeave);
+            this.Click += new System.EventHandler(this.DominioOrchestratorIcon_Click);
+            this.MouseEnter += new System.EventHandler(this.DominioOrchestratorIcon_MouseEnter);
+            this.MouseLeave += new System.EventHandler(this.DominioOrchestratorIcon_MouseLeave);
             this.ResumeLayout(false);
         }
     }

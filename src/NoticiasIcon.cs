@@ -67,7 +67,7 @@ namespace DalvoLor
         public event botaoIniciarClickEventHandler botaoIniciarClickNoticias;
 
         // Botão clicado
-        private void botaowindows_Click(System.Object sender, System.EventArgs e)
+        private void pictureNoticias_Click(System.Object sender, System.EventArgs e)
         {
             try
             {
@@ -97,7 +97,7 @@ namespace DalvoLor
         }
 
         //	Item focado
-        private void pictureBox1_MouseEnter(object sender, System.EventArgs e)
+        private void pictureNoticias_MouseEnter(object sender, System.EventArgs e)
         {
             try
             {
@@ -110,7 +110,7 @@ namespace DalvoLor
             base.OnMouseEnter(e);
         }
 
-        private void pictureBox1_MouseLeave(object sender, System.EventArgs e)
+        private void pictureNoticias_MouseLeave(object sender, System.EventArgs e)
         {
             try
             {
@@ -247,9 +247,9 @@ namespace DalvoLor
             this.pictureNoticias.Size = new System.Drawing.Size(40, 40);
             this.pictureNoticias.TabIndex = 0;
             this.pictureNoticias.TabStop = false;
-            this.pictureNoticias.Click += new System.EventHandler(this.botaowindows_Click);
-            this.pictureNoticias.MouseEnter += new System.EventHandler(this.pictureBox1_MouseEnter);
-            this.pictureNoticias.MouseLeave += new System.EventHandler(this.pictureBox1_MouseLeave);
+            this.pictureNoticias.Click += new System.EventHandler(this.pictureNoticias_Click);
+            this.pictureNoticias.MouseEnter += new System.EventHandler(this.pictureNoticias_MouseEnter);
+            this.pictureNoticias.MouseLeave += new System.EventHandler(this.pictureNoticias_MouseLeave);
             // 
             // btnIndicadorNotificacoes
             // 

@@ -69,7 +69,7 @@ namespace DalvoLor
         public event botaoIniciarClickEventHandler botaoIniciarClickPainelMonitoramento;
 
         // Botão clicado
-        private void botaowindows_Click(System.Object sender, System.EventArgs e)
+        private void picturePainelMonitoramentoConvencoesColetivas_Click(System.Object sender, System.EventArgs e)
         {
             try
             {
@@ -99,7 +99,7 @@ namespace DalvoLor
         }
 
         //	Item focado
-        private void pictureBox1_MouseEnter(object sender, System.EventArgs e)
+        private void picturePainelMonitoramentoConvencoesColetivas_MouseEnter(object sender, System.EventArgs e)
         {
             try
             {
@@ -112,7 +112,7 @@ namespace DalvoLor
             base.OnMouseEnter(e);
         }
 
-        private void pictureBox1_MouseLeave(object sender, System.EventArgs e)
+        private void picturePainelMonitoramentoConvencoesColetivas_MouseLeave(object sender, System.EventArgs e)
         {
             try
             {
@@ -249,9 +249,9 @@ namespace DalvoLor
             this.picturePainelMonitoramentoConvencoesColetivas.Size = new System.Drawing.Size(40, 40);
             this.picturePainelMonitoramentoConvencoesColetivas.TabIndex = 0;
             this.picturePainelMonitoramentoConvencoesColetivas.TabStop = false;
-            this.picturePainelMonitoramentoConvencoesColetivas.Click += new System.EventHandler(this.botaowindows_Click);
-            this.picturePainelMonitoramentoConvencoesColetivas.MouseEnter += new System.EventHandler(this.pictureBox1_MouseEnter);
-            this.picturePainelMonitoramentoConvencoesColetivas.MouseLeave += new System.EventHandler(this.pictureBox1_MouseLeave);
+            this.picturePainelMonitoramentoConvencoesColetivas.Click += new System.EventHandler(this.picturePainelMonitoramentoConvencoesColetivas_Click);
+            this.picturePainelMonitoramentoConvencoesColetivas.MouseEnter += new System.EventHandler(this.picturePainelMonitoramentoConvencoesColetivas_MouseEnter);
+            this.picturePainelMonitoramentoConvencoesColetivas.MouseLeave += new System.EventHandler(this.picturePainelMonitoramentoConvencoesColetivas_MouseLeave);
             // 
             // btnIndicadorNotificacoes
             // 

@@ -662,42 +662,42 @@ namespace DalvoLor
 
                         control.setHeightTreeviews();
                         int widthToAdd = imagemTopo.Width + 20 + this.medidas.WidthPanelModulo;
-                        int widthToAdd2 = 0;
+                        int widthEspacamento = 0;
 
                         control.excluiTreeviewsSemNode();
                         foreach (TreeViewModulo treeview in control.getListaTreeviewModulo())
                         {
-                            PictureBoxTitulo imagemTopo2 = new PictureBoxTitulo();
-                            LabelTitulo lblTitulo2 = new LabelTitulo();
+                            PictureBoxTitulo imagemTopoColuna = new PictureBoxTitulo();
+                            LabelTitulo lblTituloColuna = new LabelTitulo();
 
-                            imagemTopo2.setImagem(control.Modulo.Imagem);
-                            lblTitulo2.Text = control.Modulo.Nome;
+                            imagemTopoColuna.setImagem(control.Modulo.Imagem);
+                            lblTituloColuna.Text = control.Modulo.Nome;
 
-                            this.Controls.Add(imagemTopo2);
-                            this.Controls.Add(lblTitulo2);
+                            this.Controls.Add(imagemTopoColuna);
+                            this.Controls.Add(lblTituloColuna);
 
-                            imagemTopo2.Visible = false;
-                            lblTitulo2.Visible = false;
+                            imagemTopoColuna.Visible = false;
+                            lblTituloColuna.Visible = false;
 
                             count++;
                             this.Controls.Add(treeview);
                             treeview.Location = (count == 1 ? this.ultimoLocationTreeview : ultimoLocation);
-                            imagemTopo2.Location = new Point(treeview.Location.X - 20 - 40, 0);
-                            lblTitulo2.Location = new Point(treeview.Location.X, 0);
+                            imagemTopoColuna.Location = new Point(treeview.Location.X - 20 - 40, 0);
+                            lblTituloColuna.Location = new Point(treeview.Location.X, 0);
 
                             if (treeview.Location.Y == (lblTitulo.Height + 5))
                             {
-                                this.listaImagemTopo.Add(imagemTopo2);
-                                this.listaLabelTopo.Add(lblTitulo2);
+                                this.listaImagemTopo.Add(imagemTopoColuna);
+                                this.listaLabelTopo.Add(lblTituloColuna);
                             }
 
                             treeview.ExpandAll();
                             treeview.Width = this.medidas.WidthPanelModulo;
-                            this.Width += widthToAdd + widthToAdd2;
+                            this.Width += widthToAdd + widthEspacamento;
                             lastTreeview = treeview;
                             ultimoLocation = new Point(treeview.Location.X + treeview.Width + this.medidas.EspacamentoEntreTreeview + 50,
                                 lblTitulo.Height + 5);
-                            widthToAdd2 = this.medidas.EspacamentoEntreTreeview + 50;
+                            widthEspacamento = this.medidas.EspacamentoEntreTreeview + 50;
                         }
 
                         if (this.medidas.getScreenHeightDisponivel() - 30 - lastTreeview.Location.Y - lastTreeview.Height > 60)

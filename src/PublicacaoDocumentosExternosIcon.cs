@@ -29,7 +29,7 @@ namespace DalvoLor
         private TooltipBase tooltip;
 
         private System.ComponentModel.IContainer components;
-        private PictureBox publicacaoDocumentosExternos;
+        private PictureBox picturePublicacaoDocumentosExternos;
 
         public PublicacaoDocumentosExternosIcon()
         {
@@ -38,10 +38,10 @@ namespace DalvoLor
             this.BorderStyle = BorderStyle.None;
             this.ForeColor = Cores.CorResultadoPesquisa;
             
-            this.publicacaoDocumentosExternos.Image = GerenciaDiretorio.getImagem(nomeImagem,false);
+            this.picturePublicacaoDocumentosExternos.Image = GerenciaDiretorio.getImagem(nomeImagem,false);
 
             this.tooltip = new TooltipBase(new Font("Segoe UI Light", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point));
-            this.tooltip.SetToolTip(this.publicacaoDocumentosExternos, "Publicação de Documentos Externos (Ctrl + F2)");            
+            this.tooltip.SetToolTip(this.picturePublicacaoDocumentosExternos, "Publicação de Documentos Externos (Ctrl + F2)");            
         }       
       
 
@@ -57,7 +57,7 @@ namespace DalvoLor
             ComRegistration.UnregisterControl(t);
         }
 
-        private void botaowindows_Click(object sender, EventArgs e)
+        private void picturePublicacaoDocumentosExternos_Click(object sender, EventArgs e)
         {
             try
             { 
@@ -84,11 +84,11 @@ namespace DalvoLor
             }
         }
 
-        private void pictureBox1_MouseEnter(object sender, EventArgs e)
+        private void picturePublicacaoDocumentosExternos_MouseEnter(object sender, EventArgs e)
         {
             try
             {
-                this.publicacaoDocumentosExternos.Image = GerenciaDiretorio.getImagem(nomeImagem, true);
+                this.picturePublicacaoDocumentosExternos.Image = GerenciaDiretorio.getImagem(nomeImagem, true);
             }
             catch (Exception ex)
             {
@@ -97,11 +97,11 @@ namespace DalvoLor
             base.OnMouseEnter(e);
         }        
 
-        private void pictureBox1_MouseLeave(object sender, EventArgs e)
+        private void picturePublicacaoDocumentosExternos_MouseLeave(object sender, EventArgs e)
         {
             try
             {
-                this.publicacaoDocumentosExternos.Image = GerenciaDiretorio.getImagem(nomeImagem, false);
+                this.picturePublicacaoDocumentosExternos.Image = GerenciaDiretorio.getImagem(nomeImagem, false);
             }
             catch (Exception ex)
             {
@@ -111,7 +111,7 @@ namespace DalvoLor
         }
 
         public void refreshImagePublicacaoDocumentosExternos() {
-            this.publicacaoDocumentosExternos.Image = GerenciaDiretorio.getImagem(nomeImagem, false);
+            this.picturePublicacaoDocumentosExternos.Image = GerenciaDiretorio.getImagem(nomeImagem, false);
         }
 
         /// <summary> 
@@ -137,35 +137,35 @@ namespace DalvoLor
         /// </summary>
         private void InitializeComponent()
         {
-            this.publicacaoDocumentosExternos = new System.Windows.Forms.PictureBox();
-            ((System.ComponentModel.ISupportInitialize)(this.publicacaoDocumentosExternos)).BeginInit();
+            this.picturePublicacaoDocumentosExternos = new System.Windows.Forms.PictureBox();
+            ((System.ComponentModel.ISupportInitialize)(this.picturePublicacaoDocumentosExternos)).BeginInit();
             this.SuspendLayout();
 
             // 
             // picturePublicacaoDocumentosExternos
             // 
-            this.publicacaoDocumentosExternos.Location = new System.Drawing.Point(0, 0);
-            this.publicacaoDocumentosExternos.Name = "picturePublicacaoDocumentosExternos";
-            this.publicacaoDocumentosExternos.Size = new System.Drawing.Size(40, 40);
-            this.publicacaoDocumentosExternos.TabIndex = 0;
-            this.publicacaoDocumentosExternos.TabStop = false;
-            this.publicacaoDocumentosExternos.Click += new System.EventHandler(this.botaowindows_Click);
-            this.publicacaoDocumentosExternos.MouseEnter += new System.EventHandler(this.pictureBox1_MouseEnter);
-            this.publicacaoDocumentosExternos.MouseLeave += new System.EventHandler(this.pictureBox1_MouseLeave);
+            this.picturePublicacaoDocumentosExternos.Location = new System.Drawing.Point(0, 0);
+            this.picturePublicacaoDocumentosExternos.Name = "picturePublicacaoDocumentosExternos";
+            this.picturePublicacaoDocumentosExternos.Size = new System.Drawing.Size(40, 40);
+            this.picturePublicacaoDocumentosExternos.TabIndex = 0;
+            this.picturePublicacaoDocumentosExternos.TabStop = false;
+            this.picturePublicacaoDocumentosExternos.Click += new System.EventHandler(this.picturePublicacaoDocumentosExternos_Click);
+            this.picturePublicacaoDocumentosExternos.MouseEnter += new System.EventHandler(this.picturePublicacaoDocumentosExternos_MouseEnter);
+            this.picturePublicacaoDocumentosExternos.MouseLeave += new System.EventHandler(this.picturePublicacaoDocumentosExternos_MouseLeave);
             
             #region Definindo Propriedades do ControlBase
 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 
-            this.Controls.Add(this.publicacaoDocumentosExternos);
+            this.Controls.Add(this.picturePublicacaoDocumentosExternos);
             this.Name = "PublicacaoDocumentosExternosIcon";
 
 
 			this.Size = new System.Drawing.Size(40, 40);
             #endregion 
 
-            ((System.ComponentModel.ISupportInitialize)(this.publicacaoDocumentosExternos)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.picturePublicacaoDocumentosExternos)).EndInit();
             this.ResumeLayout(false);
         }
         #endregion

@@ -35,9 +35,9 @@ namespace DalvoLor {
             this.pictureSolicitacoes.Size = new System.Drawing.Size(40, 40);
             this.pictureSolicitacoes.TabIndex = 0;
             this.pictureSolicitacoes.TabStop = false;
-            this.pictureSolicitacoes.Click += new System.EventHandler(this.botaowindows_Click);
-            this.pictureSolicitacoes.MouseEnter += new System.EventHandler(this.pictureBox1_MouseEnter);
-            this.pictureSolicitacoes.MouseLeave += new System.EventHandler(this.pictureBox1_MouseLeave);
+            this.pictureSolicitacoes.Click += new System.EventHandler(this.pictureSolicitacoes_Click);
+            this.pictureSolicitacoes.MouseEnter += new System.EventHandler(this.pictureSolicitacoes_MouseEnter);
+            this.pictureSolicitacoes.MouseLeave += new System.EventHandler(this.pictureSolicitacoes_MouseLeave);
             // 
             // btnIndicadorNotificacoes
             // 

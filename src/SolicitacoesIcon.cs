@@ -54,7 +54,7 @@ namespace DalvoLor {
             tooltip.SetToolTip(pictureSolicitacoes, "Suporte (Ctrl + F5)");
         }
         
-        private void botaowindows_Click(object sender, EventArgs e) {
+        private void pictureSolicitacoes_Click(object sender, EventArgs e) {
             try {
                 if(botaoIniciarClickSolicitacoes != null) botaoIniciarClickSolicitacoes();
             } catch (Exception ex) {
@@ -91,7 +91,7 @@ namespace DalvoLor {
             }
         }
 
-        private void pictureBox1_MouseEnter(object sender, EventArgs e) {
+        private void pictureSolicitacoes_MouseEnter(object sender, EventArgs e) {
             try {
                 this.pictureSolicitacoes.Image = GerenciaDiretorio.getImagem(nomeImagem, true);
             } catch(Exception ex) {
@@ -100,7 +100,7 @@ namespace DalvoLor {
             base.OnMouseEnter(e);
         }
 
-        private void pictureBox1_MouseLeave(object sender, EventArgs e) {
+        private void pictureSolicitacoes_MouseLeave(object sender, EventArgs e) {
             try {
                 this.pictureSolicitacoes.Image = GerenciaDiretorio.getImagem(nomeImagem, false);
             } catch(Exception ex) {

@@ -27,7 +27,7 @@ namespace DalvoLor {
             this.panelBase1 = new DalvoLor.PanelBase();
             this.panelBase2 = new DalvoLor.PanelBase();
             this.panelConsultaSolucoesComponentes = new System.Windows.Forms.Panel();
-            this.iconSulucoes = new System.Windows.Forms.PictureBox();
+            this.iconSolucoes = new System.Windows.Forms.PictureBox();
             this.buttonBuscarSolucoes = new System.Windows.Forms.Button();
             this.txtBuscaSolucoes = new System.Windows.Forms.TextBox();
             this.labelFundoBuscaSolucoes = new System.Windows.Forms.Label();
@@ -35,7 +35,7 @@ namespace DalvoLor {
             this.panelBase1.SuspendLayout();
             this.panelBase2.SuspendLayout();
             this.panelConsultaSolucoesComponentes.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.iconSulucoes)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.iconSolucoes)).BeginInit();
             this.SuspendLayout();
             // 
             // panelBase1
@@ -62,7 +62,7 @@ namespace DalvoLor {
             // panelConsultaSolucoesComponentes
             // 
             this.panelConsultaSolucoesComponentes.BackColor = System.Drawing.Color.Transparent;
-            this.panelConsultaSolucoesComponentes.Controls.Add(this.iconSulucoes);
+            this.panelConsultaSolucoesComponentes.Controls.Add(this.iconSolucoes);
             this.panelConsultaSolucoesComponentes.Controls.Add(this.buttonBuscarSolucoes);
             this.panelConsultaSolucoesComponentes.Controls.Add(this.txtBuscaSolucoes);
             this.panelConsultaSolucoesComponentes.Controls.Add(this.labelFundoBuscaSolucoes);
@@ -72,14 +72,14 @@ namespace DalvoLor {
             this.panelConsultaSolucoesComponentes.Size = new System.Drawing.Size(550, 96);
             this.panelConsultaSolucoesComponentes.TabIndex = 22;
             // 
-            // iconSulucoes
+            // iconSolucoes
             // 
-            this.iconSulucoes.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("iconSulucoes.BackgroundImage")));
-            this.iconSulucoes.Location = new System.Drawing.Point(14, 16);
-            this.iconSulucoes.Name = "iconSulucoes";
-            this.iconSulucoes.Size = new System.Drawing.Size(40, 40);
-            this.iconSulucoes.TabIndex = 17;
-            this.iconSulucoes.TabStop = false;
+            this.iconSolucoes.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("iconSolucoes.BackgroundImage")));
+            this.iconSolucoes.Location = new System.Drawing.Point(14, 16);
+            this.iconSolucoes.Name = "iconSolucoes";
+            this.iconSolucoes.Size = new System.Drawing.Size(40, 40);
+            this.iconSolucoes.TabIndex = 17;
+            this.iconSolucoes.TabStop = false;
             // 
             // buttonBuscarSolucoes
             // 
@@ -145,7 +145,7 @@ namespace DalvoLor {
             this.panelBase2.ResumeLayout(false);
             this.panelConsultaSolucoesComponentes.ResumeLayout(false);
             this.panelConsultaSolucoesComponentes.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.iconSulucoes)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.iconSolucoes)).EndInit();
             this.ResumeLayout(false);
 
         }
@@ -158,7 +158,7 @@ namespace DalvoLor {
         private System.Windows.Forms.Label labelFundoBuscaSolucoes;
         private PanelBase panelBase1;
         private PanelBase panelBase2;
-        private System.Windows.Forms.PictureBox iconSulucoes;
+        private System.Windows.Forms.PictureBox iconSolucoes;
         private System.Windows.Forms.Label label1;
     }
 }

@@ -53,7 +53,7 @@ namespace DalvoLor {
         {
             InitializeComponent();
             buttonBuscarSolucoes.BackgroundImage = GerenciaDiretorio.getImagem(nameIconLupa, false);
-            iconSulucoes.Image = GerenciaDiretorio.getImagem(nameSolucoes, false);
+            iconSolucoes.Image = GerenciaDiretorio.getImagem(nameSolucoes, false);
             BorderStyle = System.Windows.Forms.BorderStyle.None;
         }
 
@@ -130,7 +130,7 @@ namespace DalvoLor {
 
         public void openConsultaSolucoes() {
             this.txtBuscaSolucoes.Text = "";
-            iconSulucoes.Image = GerenciaDiretorio.getImagem(nameSolucoes, false);
+            iconSolucoes.Image = GerenciaDiretorio.getImagem(nameSolucoes, false);
             Repaint();
             this.panelConsultaSolucoesComponentes.Visible = true;
             this.ActiveControl = this.txtBuscaSolucoes;

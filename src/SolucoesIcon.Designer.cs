@@ -23,37 +23,37 @@ namespace DalvoLor {
         /// the contents of this method with the code editor.
         /// </summary>
         private void InitializeComponent() {
-            this.pictureBox1 = new System.Windows.Forms.PictureBox();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+            this.pictureSolucoes = new System.Windows.Forms.PictureBox();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureSolucoes)).BeginInit();
             this.SuspendLayout();
             // 
-            // pictureBox1
+            // pictureSolucoes
             // 
-            this.pictureBox1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.pictureBox1.Location = new System.Drawing.Point(0, 0);
-            this.pictureBox1.Name = "pictureBox1";
-            this.pictureBox1.Size = new System.Drawing.Size(40, 40);
-            this.pictureBox1.TabIndex = 0;
-            this.pictureBox1.TabStop = false;
-            this.pictureBox1.Click += new System.EventHandler(this.botaowindows_Click);
-            this.pictureBox1.MouseEnter += new System.EventHandler(this.pictureBox1_MouseEnter);
-            this.pictureBox1.MouseLeave += new System.EventHandler(this.pictureBox1_MouseLeave);
+            this.pictureSolucoes.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pictureSolucoes.Location = new System.Drawing.Point(0, 0);
+            this.pictureSolucoes.Name = "pictureSolucoes";
+            this.pictureSolucoes.Size = new System.Drawing.Size(40, 40);
+            this.pictureSolucoes.TabIndex = 0;
+            this.pictureSolucoes.TabStop = false;
+            this.pictureSolucoes.Click += new System.EventHandler(this.pictureSolucoes_Click);
+            this.pictureSolucoes.MouseEnter += new System.EventHandler(this.pictureSolucoes_MouseEnter);
+            this.pictureSolucoes.MouseLeave += new System.EventHandler(this.pictureSolucoes_MouseLeave);
             // 
             // SolucoesIcon
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.Controls.Add(this.pictureBox1);
+            this.Controls.Add(this.pictureSolucoes);
             this.Margin = new System.Windows.Forms.Padding(0);
             this.Name = "SolucoesIcon";
             this.Size = new System.Drawing.Size(40, 40);
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureSolucoes)).EndInit();
             this.ResumeLayout(false);
 
         }
 
         #endregion
 
-        private System.Windows.Forms.PictureBox pictureBox1;
+        private System.Windows.Forms.PictureBox pictureSolucoes;
     }
 }

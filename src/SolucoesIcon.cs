@@ -49,16 +49,16 @@ namespace DalvoLor {
             InitializeComponent();
             this.BorderStyle = BorderStyle.None;
             ForeColor = Cores.CorResultadoPesquisa;
-            pictureBox1.Image = GerenciaDiretorio.getImagem(nomeImagem, false);
+            pictureSolucoes.Image = GerenciaDiretorio.getImagem(nomeImagem, false);
             tooltip = new TooltipBase(new Font("Segoe UI Light", 9, FontStyle.Regular, GraphicsUnit.Point));
-            tooltip.SetToolTip(pictureBox1, "Central de Soluções (Ctrl + F3)");
+            tooltip.SetToolTip(pictureSolucoes, "Central de Soluções (Ctrl + F3)");
         }
 
-        private void botaowindows_Click(object sender, EventArgs e) {
+        private void pictureSolucoes_Click(object sender, EventArgs e) {
             try {
                 if(botaoIniciarClick != null) botaoIniciarClick(medidas.WidthPanelSolucoes);
             } catch (Exception ex) {
-                MessageBox.Show(" Erro botaowindows_Click " + ex.Message);
+                MessageBox.Show(" Erro pictureSolucoes_Click " + ex.Message);
             }
         }
 
@@ -67,18 +67,18 @@ namespace DalvoLor {
             set { tooltip = value; }
         }
 
-        private void pictureBox1_MouseEnter(object sender, EventArgs e) {
+        private void pictureSolucoes_MouseEnter(object sender, EventArgs e) {
             try {
-                this.pictureBox1.Image = GerenciaDiretorio.getImagem(nomeImagem, true);
+                this.pictureSolucoes.Image = GerenciaDiretorio.getImagem(nomeImagem, true);
             } catch (Exception ex) {
                 MessageBox.Show(" Erro SolucoesIcon OnMouseEnter " + ex.Message);
             }
             base.OnMouseEnter(e);
         }
 
-        private void pictureBox1_MouseLeave(object sender, EventArgs e) {
+        private void pictureSolucoes_MouseLeave(object sender, EventArgs e) {
             try {
-                this.pictureBox1.Image = GerenciaDiretorio.getImagem(nomeImagem, false);
+                this.pictureSolucoes.Image = GerenciaDiretorio.getImagem(nomeImagem, false);
             } catch (Exception ex) {
                 MessageBox.Show("Erro SolucoesIcon OnMouseLeave " + ex.Message);
             }
@@ -86,7 +86,7 @@ namespace DalvoLor {
         }
 
         public void refreshImage() {
-            pictureBox1.Image = GerenciaDiretorio.getImagem(nomeImagem, false);
+            pictureSolucoes.Image = GerenciaDiretorio.getImagem(nomeImagem, false);
         }
     }
 }

@@ -164,21 +164,17 @@ namespace DalvoLor {
             {
                 if (menuOpClick != null)
                 {
-                    String as_nome;
-
                     if (sender is classeMenuItem)
                     {
-                        classeMenuItem s_builder = (classeMenuItem)sender;
-                        as_nome = s_builder.Name;
+                        classeMenuItem menuItem = (classeMenuItem)sender;
 
-                        menuOpClick(as_nome, s_builder.CodigoModulo);
+                        menuOpClick(menuItem.Name, menuItem.CodigoModulo);
                     }
                     else
                     {
-                        classeBotaoToolbar s_botao = (classeBotaoToolbar)sender;
-                        as_nome = s_botao.Name;
+                        classeBotaoToolbar botao = (classeBotaoToolbar)sender;
 
-                        menuOpClick(as_nome, s_botao.CodigoModulo);
+                        menuOpClick(botao.Name, botao.CodigoModulo);
                     }
                 }
 
@@ -1371,7 +1367,7 @@ namespace DalvoLor {
                 if (e.Index < 0)
                     return;
 
-                Empresa size = (Empresa)cbEmpresas.Items[e.Index];
+                Empresa empresa = (Empresa)cbEmpresas.Items[e.Index];
                 Brush foreColor;
 
                 if ((e.State & DrawItemState.Selected) == DrawItemState.Selected)
@@ -1403,10 +1399,10 @@ namespace DalvoLor {
                 drawFormatRight.Alignment = StringAlignment.Far;
                 drawFormatRight.LineAlignment = StringAlignment.Center;
 
-                e.Graphics.DrawString(size.Nome, ((Control)sender).Font, foreColor, r1, drawFormatLeft);
+                e.Graphics.DrawString(empresa.Nome, ((Control)sender).Font, foreColor, r1, drawFormatLeft);
                 using (StringFormat drawFormatSeparador = new StringFormat(StringFormatFlags.DirectionRightToLeft))
                     e.Graphics.DrawString("-", ((Control)sender).Font, foreColor, r2, drawFormatSeparador);
-                e.Graphics.DrawString(size.Codigo.ToString(), ((Control)sender).Font, foreColor, r3, drawFormatRight);
+                e.Graphics.DrawString(empresa.Codigo.ToString(), ((Control)sender).Font, foreColor, r3, drawFormatRight);
                 drawFormatLeft.Dispose();
                 drawFormatRight.Dispose();
             }

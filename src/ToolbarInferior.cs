@@ -277,7 +277,7 @@ namespace DalvoLor
         public void setComponenteVisivel(string asNomeComponente, int aiTipo, bool ab_visivel)
         {
             int distanciaPadrao = 0;
-            int margemLeasing = 0;
+            int margemBotao = 0;
             bool existeBotaoVisivel = false;
             Panel panel = null;
 
@@ -288,34 +288,34 @@ namespace DalvoLor
                 switch (aiTipo)
                 {
                     case ATENDIMENTO:
-                        margemLeasing = DISTANCIA_ATENDIMENTO_PADRAO;
+                        margemBotao = DISTANCIA_ATENDIMENTO_PADRAO;
                         break;
                     case PROCESSOS:
-                        margemLeasing = DISTANCIA_PROCESSOS_PADRAO;
+                        margemBotao = DISTANCIA_PROCESSOS_PADRAO;
                         break;
                     case CENTRAL_DE_SOLUCOES:
-                        margemLeasing = DISTANCIA_CENTRAL_DE_SOLUCOES_PADRAO;
+                        margemBotao = DISTANCIA_CENTRAL_DE_SOLUCOES_PADRAO;
                         break;
                     case INFORMACOES_LEGAIS:
-                        margemLeasing = DISTANCIA_INFORMACOES_LEGAIS_PADRAO;
+                        margemBotao = DISTANCIA_INFORMACOES_LEGAIS_PADRAO;
                         break;
                     case AGENTE_DE_COMUNICACAO:
-                        margemLeasing = DISTANCIA_AGENTE_DE_COMUNICACAO_PADRAO;
+                        margemBotao = DISTANCIA_AGENTE_DE_COMUNICACAO_PADRAO;
                         break;
                     case ONBALANCE:
-                        margemLeasing = DISTANCIA_ONBALANCE_PADRAO;
+                        margemBotao = DISTANCIA_ONBALANCE_PADRAO;
                         break;
                     case ESOCIAL:
-                        margemLeasing = DISTANCIA_ESOCIAL_PADRAO;
+                        margemBotao = DISTANCIA_ESOCIAL_PADRAO;
                         break;
                     case DOCFISCAIS:
-                        margemLeasing = DISTANCIA_DOCFISCAIS_PADRAO;
+                        margemBotao = DISTANCIA_DOCFISCAIS_PADRAO;
                         break;
                     case ICEBERG:
-                        margemLeasing = DISTANCIA_ICEBERG_PADRAO;
+                        margemBotao = DISTANCIA_ICEBERG_PADRAO;
                         break;
                     case LANCTOSCONTABEIS:
-                        margemLeasing = DISTANCIA_LANCTOSCONTABEIS_PADRAO;
+                        margemBotao = DISTANCIA_LANCTOSCONTABEIS_PADRAO;
                         break;
                 }
 
@@ -340,7 +340,7 @@ namespace DalvoLor
                         {
                             if (component.Visible)
                             {
-                                distanciaPadrao = component.Width + margemLeasing;
+                                distanciaPadrao = component.Width + margemBotao;
                                 component.Visible = ab_visivel;
                                 existeBotaoVisivel = true;
                             }
@@ -362,7 +362,7 @@ namespace DalvoLor
                         {
                             if (!component.Visible)
                             {
-                                distanciaPadrao = component.Width + margemLeasing;
+                                distanciaPadrao = component.Width + margemBotao;
                                 component.Visible = ab_visivel;
                                 existeBotaoVisivel = true;
                             }

@@ -484,13 +484,13 @@ namespace DalvoLor
 			try
 			{
 				string titulo = e.Index >= 0 ? cbMultiRelatorio.Items[e.Index].ToString() : "";
-				Brush backgroundBrush = Brushes.Black;
-				e.Graphics.DrawString(titulo, ((Control)sender).Font, backgroundBrush, e.Bounds.X, e.Bounds.Y); 
+				Brush textoBrush = Brushes.Black;
+				e.Graphics.DrawString(titulo, ((Control)sender).Font, textoBrush, e.Bounds.X, e.Bounds.Y); 
                 Color cor = ((e.State & DrawItemState.Selected) == DrawItemState.Selected) ? Color.LightGray : Color.White;
 				using (SolidBrush brushFundo = new SolidBrush(cor))
 					e.Graphics.FillRectangle(brushFundo, e.Bounds.X, e.Bounds.Y, e.Bounds.Width, e.Bounds.Height);
 				using (StringFormat formato = new StringFormat(StringFormatFlags.DisplayFormatControl))
-					e.Graphics.DrawString(titulo, ((Control)sender).Font, backgroundBrush, e.Bounds, formato);
+					e.Graphics.DrawString(titulo, ((Control)sender).Font, textoBrush, e.Bounds, formato);
 			}
 			catch (Exception ex) 
 			{ 

@@ -30,9 +30,9 @@ namespace DalvoLor
             this.pictureTria.Size = new System.Drawing.Size(40, 40);
             this.pictureTria.TabIndex = 0;
             this.pictureTria.TabStop = false;
-            this.pictureTria.Click += new System.EventHandler(this.botaowindows_Click);
-            this.pictureTria.MouseEnter += new System.EventHandler(this.pictureBox1_MouseEnter);
-            this.pictureTria.MouseLeave += new System.EventHandler(this.pictureBox1_MouseLeave);
+            this.pictureTria.Click += new System.EventHandler(this.pictureTria_Click);
+            this.pictureTria.MouseEnter += new System.EventHandler(this.pictureTria_MouseEnter);
+            this.pictureTria.MouseLeave += new System.EventHandler(this.pictureTria_MouseLeave);
             // 
             // TriaIcon
             // 

@@ -50,7 +50,7 @@ namespace DalvoLor
             }
         }
 
-        private void pictureBox1_MouseEnter(object sender, EventArgs e)
+        private void pictureTria_MouseEnter(object sender, EventArgs e)
         {
             try
             {
@@ -65,7 +65,7 @@ namespace DalvoLor
             base.OnMouseEnter(e);
         }
 
-        private void pictureBox1_MouseLeave(object sender, EventArgs e)
+        private void pictureTria_MouseLeave(object sender, EventArgs e)
         {
             try
             {
@@ -81,7 +81,7 @@ namespace DalvoLor
 
         public delegate void botaoIniciarClickEventHandler();
         public event botaoIniciarClickEventHandler botaoIniciarClickTria;
-        private void botaowindows_Click(object sender, EventArgs e)
+        private void pictureTria_Click(object sender, EventArgs e)
         {
             try
             {
