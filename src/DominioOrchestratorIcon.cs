@@ -21,10 +21,8 @@ namespace DalvoLor
 		public const string EventsId = "2d34fa9e-6167-47e9-8c58-c3b6b976cf9d";
 		#endregion
 		#region "Fields"
-		private bool ToolTipShowed;
 		// Botões
 		private TooltipBase tooltip;
-		private Medidas medidas = new Medidas();
 		// Imagens
 		public string nomeImagem = "orchestrator.png";
         private Image cachedButtonImage;

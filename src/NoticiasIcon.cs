@@ -21,10 +21,8 @@ namespace DalvoLor
 		public const string EventsId = "3bc36b4f-3d66-42d5-b55f-e4f6279401ca";
 		#endregion
 		#region "Fields"
-		private bool ToolTipShowed;
 		// Botões
 	    private TooltipBase tooltip;
-		private Medidas medidas = new Medidas();
         private int iiQuantidadeNotificacoes = 0;
         private System.ComponentModel.IContainer components;
         private PictureBox pictureNoticias;

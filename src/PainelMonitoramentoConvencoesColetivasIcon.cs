@@ -22,10 +22,8 @@ namespace DalvoLor
         #endregion
 
         #region "Fields"
-        private bool ToolTipShowed;
         // Botões
         private TooltipBase tooltip;
-        private Medidas medidas = new Medidas();
         private int iiQuantidadeNotificacoes = 0;
         private System.ComponentModel.IContainer components;
         private PictureBox picturePainelMonitoramentoConvencoesColetivas;

@@ -20,10 +20,6 @@ namespace DalvoLor
 
         public const string EventsId = "c867c7bc-1c1b-4a67-b273-32b6fa6a227c";
 
-        private Medidas medidas = new Medidas();
-
-        private bool ToolTipShowed;
-
         public string nomeImagem = "publicacaodocumentosexternos.png";
 
         private TooltipBase tooltip;

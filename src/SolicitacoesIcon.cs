@@ -34,7 +34,6 @@ namespace DalvoLor {
 
         #endregion
 
-        private bool ToolTipShowed = false;
         private TooltipBase tooltip;
 
         #region Event handler declarations
@@ -42,7 +41,6 @@ namespace DalvoLor {
         public delegate void botaoIniciarClickEventHandler();
         public event botaoIniciarClickEventHandler botaoIniciarClickSolicitacoes;
         #endregion
-        private Medidas medidas = new Medidas();
         public string nomeImagem = "solicitacoes.png";
 
         public SolicitacoesIcon() {

@@ -33,7 +33,6 @@ namespace DalvoLor {
         }
         #endregion
 
-        private bool ToolTipShowed = false;
         private TooltipBase tooltip;
 
         #region Event handler declarations

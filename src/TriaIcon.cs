@@ -21,10 +21,8 @@ namespace DalvoLor
         public const string InterfaceId = "5241e2c5-0c49-46a4-8f63-3c9bd6008889";
         public const string EventsId = "80c4d6e8-4c58-4f91-902d-c3d670a686d7";
 
-        Medidas medidas = new Medidas();
          
         public string nomeImagem = "tria.png";        
-        bool ToolTipShowed;
         TooltipBase tooltip;
 
         public TriaIcon()
