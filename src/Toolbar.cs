@@ -927,10 +927,10 @@ namespace DalvoLor {
                     {
                         if (control.Name == as_nome_componente)
                         {
-                            if (control is classeBotao)
+                            if (control is classeBotao botao)
                             {
-                                ((classeBotao)control).Habilitado = ab_habilitado;
-                                ((classeBotao)control).BackgroundImage = ab_habilitado ? ((classeBotao)control).ImagemHabilitado : ((classeBotao)control).ImagemDesabilitado;
+                                botao.Habilitado = ab_habilitado;
+                                botao.BackgroundImage = ab_habilitado ? botao.ImagemHabilitado : botao.ImagemDesabilitado;
                             }
                             else
                                 control.Enabled = ab_habilitado;
@@ -1105,17 +1105,18 @@ namespace DalvoLor {
                     {
                         try
                         {
-                            ((classeBotaoToolbar)item_botao[0]).nomeImagem = as_imagem;
+                            classeBotaoToolbar botao = (classeBotaoToolbar)item_botao[0];
+                            botao.nomeImagem = as_imagem;
                             Image imagem = null;
 
-                            if (File.Exists(((classeBotaoToolbar)item_botao[0]).getImagem()))
+                            if (File.Exists(botao.getImagem()))
                             {
-                                using (FileStream stream = new FileStream(((classeBotaoToolbar)item_botao[0]).getImagem(), FileMode.Open, FileAccess.Read))
+                                using (FileStream stream = new FileStream(botao.getImagem(), FileMode.Open, FileAccess.Read))
                                 using (Image imagemArquivo = Image.FromStream(stream))
                                     imagem = new Bitmap(imagemArquivo);
 
                                 if (imagem != null)
-                                    ((classeBotaoToolbar)item_botao[0]).BackgroundImage = imagem;
+                                    botao.BackgroundImage = imagem;
                             }
                         }
                         catch (Exception err) { MessageBox.Show("Erro setMenuImagem " + err.Message); }

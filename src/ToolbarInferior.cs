@@ -333,7 +333,7 @@ namespace DalvoLor
                     {
                         if (component is classeBotao & existeBotaoVisivel)
                         {
-                            ((classeBotao)component).Location = new Point(component.Location.X - distanciaPadrao, component.Location.Y);
+                            component.Location = new Point(component.Location.X - distanciaPadrao, component.Location.Y);
                         }
 
                         if (component.Name == asNomeComponente)
@@ -355,7 +355,7 @@ namespace DalvoLor
                     {
                         if (component is classeBotao & existeBotaoVisivel)
                         {
-                            ((classeBotao)component).Location = new Point(component.Location.X + distanciaPadrao, component.Location.Y);
+                            component.Location = new Point(component.Location.X + distanciaPadrao, component.Location.Y);
                         }
 
                         if (component.Name == asNomeComponente)
@@ -386,9 +386,9 @@ namespace DalvoLor
                 {
                     if (component.Name == asNomeComponente)
                     {
-                        if (!(component is classeBotao)) break;
-                        ((classeBotao)component).Habilitado = ab_habilitado;
-                        ((classeBotao)component).BackgroundImage = ab_habilitado ? ((classeBotao)component).ImagemHabilitado : ((classeBotao)component).ImagemDesabilitado;
+                        if (!(component is classeBotao botao)) break;
+                        botao.Habilitado = ab_habilitado;
+                        botao.BackgroundImage = ab_habilitado ? botao.ImagemHabilitado : botao.ImagemDesabilitado;
                         break;
                     }
                 }
@@ -582,81 +582,81 @@ namespace DalvoLor
 
                 foreach (Control component in panelAtendimento.Controls)
                 {
-                    if (component is classeBotao)
+                    if (component is classeBotao botao)
                     {
-                        ((classeBotao)component).BackgroundImage = ((classeBotao)component).Habilitado ? ((classeBotao)component).ImagemHabilitado : ((classeBotao)component).ImagemDesabilitado;
+                        botao.BackgroundImage = botao.Habilitado ? botao.ImagemHabilitado : botao.ImagemDesabilitado;
                     }
 
                 }
 
                 foreach (Control component in panelProcessos.Controls)
                 {
-                    if (component is classeBotao)
+                    if (component is classeBotao botao)
                     {
-                        ((classeBotao)component).BackgroundImage = ((classeBotao)component).Habilitado ? ((classeBotao)component).ImagemHabilitado : ((classeBotao)component).ImagemDesabilitado;
+                        botao.BackgroundImage = botao.Habilitado ? botao.ImagemHabilitado : botao.ImagemDesabilitado;
                     }
 
                 }
 
                 foreach (Control component in panelCentraldeSolucoes.Controls)
                 {
-                    if (component is classeBotao)
+                    if (component is classeBotao botao)
                     {
-                        ((classeBotao)component).BackgroundImage = ((classeBotao)component).Habilitado ? ((classeBotao)component).ImagemHabilitado : ((classeBotao)component).ImagemDesabilitado;
+                        botao.BackgroundImage = botao.Habilitado ? botao.ImagemHabilitado : botao.ImagemDesabilitado;
                     }
 
                 }
 
                 foreach (Control component in panelAgenteDeComunicacao.Controls)
                 {
-                    if (component is classeBotao)
+                    if (component is classeBotao botao)
                     {
-                        ((classeBotao)component).BackgroundImage = ((classeBotao)component).Habilitado ? ((classeBotao)component).ImagemHabilitado : ((classeBotao)component).ImagemDesabilitado;
+                        botao.BackgroundImage = botao.Habilitado ? botao.ImagemHabilitado : botao.ImagemDesabilitado;
                     }
 
                 }
 
                 foreach (Control component in panelOnBalance.Controls)
                 {
-                    if (component is classeBotao)
+                    if (component is classeBotao botao)
                     {
-                        ((classeBotao)component).BackgroundImage = ((classeBotao)component).Habilitado ? ((classeBotao)component).ImagemHabilitado : ((classeBotao)component).ImagemDesabilitado;
+                        botao.BackgroundImage = botao.Habilitado ? botao.ImagemHabilitado : botao.ImagemDesabilitado;
                     }
 
                 }
 
                 foreach (Control component in panelESocial.Controls)
                 {
-                    if (component is classeBotao)
+                    if (component is classeBotao botao)
                     {
-                        ((classeBotao)component).BackgroundImage = ((classeBotao)component).Habilitado ? ((classeBotao)component).ImagemHabilitado : ((classeBotao)component).ImagemDesabilitado;
+                        botao.BackgroundImage = botao.Habilitado ? botao.ImagemHabilitado : botao.ImagemDesabilitado;
                     }
 
                 }
 
                 foreach (Control component in panelDocFiscais.Controls)
                 {
-                    if (component is classeBotao)
+                    if (component is classeBotao botao)
                     {
-                        ((classeBotao)component).BackgroundImage = ((classeBotao)component).Habilitado ? ((classeBotao)component).ImagemHabilitado : ((classeBotao)component).ImagemDesabilitado;
+                        botao.BackgroundImage = botao.Habilitado ? botao.ImagemHabilitado : botao.ImagemDesabilitado;
                     }
 
                 }
 
                 foreach (Control component in panelIceberg.Controls)
                 {
-                    if (component is classeBotao)
+                    if (component is classeBotao botao)
                     {
-                        ((classeBotao)component).BackgroundImage = ((classeBotao)component).Habilitado ? ((classeBotao)component).ImagemHabilitado : ((classeBotao)component).ImagemDesabilitado;
+                        botao.BackgroundImage = botao.Habilitado ? botao.ImagemHabilitado : botao.ImagemDesabilitado;
                     }
 
                 }
 
                 foreach (Control component in panelLanctosContabeis.Controls)
                 {
-                    if (component is classeBotao)
+                    if (component is classeBotao botao)
                     {
-                        ((classeBotao)component).BackgroundImage = ((classeBotao)component).Habilitado ? ((classeBotao)component).ImagemHabilitado : ((classeBotao)component).ImagemDesabilitado;
+                        botao.BackgroundImage = botao.Habilitado ? botao.ImagemHabilitado : botao.ImagemDesabilitado;
                     }
 
                 }
@@ -687,82 +687,82 @@ namespace DalvoLor
             //Apenas os botões que não são inicias e exlcusivos de cada panel
             foreach (Control component in panelAtendimento.Controls)
             {
-                if (component is classeBotao)
+                if (component is classeBotao botao)
                 {
                     if (component != btnConexao)
-                        itemRemoverAtendimento.Add((classeBotao)component);
+                        itemRemoverAtendimento.Add(botao);
                 }
             }
             //Apenas os botões que não são inicias e exlcusivos de cada panel
             foreach (Control component in panelProcessos.Controls)
             {
-                if (component is classeBotao)
+                if (component is classeBotao botao)
                 {
                     if (component != btnRetangularPadrao)
-                        itemRemoverProcessos.Add((classeBotao)component);
+                        itemRemoverProcessos.Add(botao);
                 }
             }
             //Apenas os botões que não são inicias e exlcusivos de cada panel
             foreach (Control component in panelCentraldeSolucoes.Controls)
             {
-                if (component is classeBotao)
+                if (component is classeBotao botao)
                 {
                     if (component != btnCircularPadrao)
-                        itemRemoverCentraldeSolucoes.Add((classeBotao)component);
+                        itemRemoverCentraldeSolucoes.Add(botao);
                 }
             }
             //Apenas os botões que não são inicias e exlcusivos de cada panel
             foreach (Control component in panelAgenteDeComunicacao.Controls)
             {
-                if (component is classeBotao)
+                if (component is classeBotao botao)
                 {
                     if (component != btnRetangularPadrao)
-                        itemRemoverAgenteDeComunicacao.Add((classeBotao)component);
+                        itemRemoverAgenteDeComunicacao.Add(botao);
                 }
             }
             //Apenas os botões que não são inicias e exlcusivos de cada panel
             foreach (Control component in panelOnBalance.Controls)
             {
-                if (component is classeBotao)
+                if (component is classeBotao botao)
                 {
                     if (component != btnRetangularPadrao)
-                        itemRemoverOnBalance.Add((classeBotao)component);
+                        itemRemoverOnBalance.Add(botao);
                 }
             }
             //Apenas os botões que não são inicias e exlcusivos de cada panel
             foreach (Control component in panelESocial.Controls)
             {
-                if (component is classeBotao)
+                if (component is classeBotao botao)
                 {
                     if (component != btnRetangularPadrao)
-                        itemRemoverESocial.Add((classeBotao)component);
+                        itemRemoverESocial.Add(botao);
                 }
             }
             //Apenas os botões que não são inicias e exlcusivos de cada panel
             foreach (Control component in panelDocFiscais.Controls)
             {
-                if (component is classeBotao)
+                if (component is classeBotao botao)
                 {
                     if (component != btnRetangularPadrao)
-                        itemRemoverDocFiscais.Add((classeBotao)component);
+                        itemRemoverDocFiscais.Add(botao);
                 }
             }
             //Apenas os botões que não são inicias e exlcusivos de cada panel
             foreach (Control component in panelIceberg.Controls)
             {
-                if (component is classeBotao)
+                if (component is classeBotao botao)
                 {
                     if (component != btnRetangularPadrao)
-                        itemRemoverIceberg.Add((classeBotao)component);
+                        itemRemoverIceberg.Add(botao);
                 }
             }
             //Apenas os botões que não são inicias e exlcusivos de cada panel
             foreach (Control component in panelLanctosContabeis.Controls)
             {
-                if (component is classeBotao)
+                if (component is classeBotao botao)
                 {
                     if (component != btnRetangularPadrao)
-                        itemRemoverLanctosContabeis.Add((classeBotao)component);
+                        itemRemoverLanctosContabeis.Add(botao);
                 }
             }
 

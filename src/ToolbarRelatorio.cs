@@ -255,10 +255,10 @@ namespace DalvoLor
 			try
 			{
 				ToolStripItem[] items = menuToolbarRelatorio.Items.Find(nomeMenu, true);
-                if (items.Length > 0 && items[0] is classeMenuItemRelatorio)
+                if (items.Length > 0 && items[0] is classeMenuItemRelatorio item)
                 {
-                    ((classeMenuItemRelatorio)items[0]).Visible = ab_visivel;
-                    ((classeMenuItemRelatorio)items[0]).Image = ((classeMenuItemRelatorio)items[0]).Habilitado ? ((classeMenuItemRelatorio)items[0]).ImagemHabilitado : ((classeMenuItemRelatorio)items[0]).ImagemDesabilitado;
+                    item.Visible = ab_visivel;
+                    item.Image = item.Habilitado ? item.ImagemHabilitado : item.ImagemDesabilitado;
                 }
 			}		
 			catch (Exception ex)
@@ -271,10 +271,10 @@ namespace DalvoLor
 			try
 			{
 				ToolStripItem[] items = menuToolbarRelatorio.Items.Find(nomeMenu, true);
-                if (items.Length > 0 && items[0] is classeMenuItemRelatorio)
+                if (items.Length > 0 && items[0] is classeMenuItemRelatorio item)
                 {
-                    ((classeMenuItemRelatorio)items[0]).Habilitado = ab_habilitado;
-                    ((classeMenuItemRelatorio)items[0]).Image = ab_habilitado ? ((classeMenuItemRelatorio)items[0]).ImagemHabilitado : ((classeMenuItemRelatorio)items[0]).ImagemDesabilitado;
+                    item.Habilitado = ab_habilitado;
+                    item.Image = ab_habilitado ? item.ImagemHabilitado : item.ImagemDesabilitado;
                 }
 			}
 			catch (Exception ex)
