@@ -185,11 +185,12 @@ namespace DalvoLor
 
             PictureBox botaoBusca = new PictureBox();
             botaoBusca.Name = "botaoBuscaProduto";
-            botaoBusca.Image = Resource.lupa_pesquisa;
+            Image lupa = Resource.lupa_pesquisa;
+            botaoBusca.Image = lupa;
             botaoBusca.Location = new Point(445, 16);
             botaoBusca.Size = new Size(32, 32);
             botaoBusca.Click += delegate { avisaBusca(painelAtual, txtBuscaProduto.Text); };
-            botaoBusca.Disposed += delegate { botaoBusca.Image.Dispose(); };
+            botaoBusca.Disposed += delegate { lupa.Dispose(); };
 
             linha.Controls.Add(txtBuscaProduto);
             linha.Controls.Add(botaoBusca);

@@ -62,5 +62,20 @@ namespace DalvoLor.Tests
             Assert.False(painel.Visible);
             Assert.Empty(Hospedeiro.Mensagens());
         }
+
+        // um painel com busca e depois outro: o segundo mostra so os seus itens
+        [Fact]
+        public void OutroPainelTrocaOsItensDoPainelComBusca()
+        {
+            Hospedeiro.Cria<Toolbar>();
+            Pesquisa pesquisa = Hospedeiro.Cria<Pesquisa>();
+            _InteropUCPequisa host = pesquisa;
+            host.openCheckpoint();
+            host.openAuditorFiscal();
+            Panel painel = Hospedeiro.Parte<Panel>(pesquisa, "panelProduto");
+            Assert.Empty(Hospedeiro.Mensagens());
+            Assert.Single(painel.Controls.Find("dashboard_auditor", true));
+            Assert.Empty(painel.Controls.Find("agenda_de_obrigacoes", true));
+        }
     }
 }
