@@ -782,9 +782,7 @@ namespace DalvoLor
                         Image imagem = null;
                         if (File.Exists(as_caminho_imagem))
                         {
-                            using (FileStream fs = new FileStream(as_caminho_imagem, FileMode.Open, FileAccess.Read))
-                            using (Image imagemArquivo = System.Drawing.Image.FromStream(fs))
-                                imagem = new Bitmap(imagemArquivo);
+                            imagem = GerenciaDiretorio.carregaImagem(as_caminho_imagem);
                             if (imagem != null)
                             {
                                 this.BackgroundImage = imagem;

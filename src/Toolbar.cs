@@ -658,10 +658,7 @@ namespace DalvoLor {
 
                 if (File.Exists(menu_botao.getImagem()))
                 {
-                    // copia a imagem: a do FromStream depende do arquivo aberto
-                    using (FileStream stream = new FileStream(menu_botao.getImagem(), FileMode.Open, FileAccess.Read))
-                    using (Image imagemArquivo = Image.FromStream(stream))
-                        imagem = new Bitmap(imagemArquivo);
+                    imagem = GerenciaDiretorio.carregaImagem(menu_botao.getImagem());
 
                     if (imagem != null)
                         menu_botao.BackgroundImage = imagem;
@@ -1111,9 +1108,7 @@ namespace DalvoLor {
 
                             if (File.Exists(botao.getImagem()))
                             {
-                                using (FileStream stream = new FileStream(botao.getImagem(), FileMode.Open, FileAccess.Read))
-                                using (Image imagemArquivo = Image.FromStream(stream))
-                                    imagem = new Bitmap(imagemArquivo);
+                                imagem = GerenciaDiretorio.carregaImagem(botao.getImagem());
 
                                 if (imagem != null)
                                     botao.BackgroundImage = imagem;

@@ -127,10 +127,7 @@ namespace DalvoLor
             {
                 if (File.Exists(CaminhoImagem))
                 {
-                    // copia a imagem: a do FromStream depende do arquivo aberto
-                    using (var fs = new FileStream(CaminhoImagem, FileMode.Open, FileAccess.Read))
-                    using (var imagemArquivo = Image.FromStream(fs))
-                        image = new Bitmap(imagemArquivo);
+                    image = GerenciaDiretorio.carregaImagem(CaminhoImagem);
                 }
             }
             catch (Exception e)

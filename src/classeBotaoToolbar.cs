@@ -57,10 +57,7 @@ namespace DalvoLor
                 Image img = null;               
                 if (File.Exists(getImagem().Replace(".png", "_s.png")))
                 {
-                    // copia a imagem: a do FromStream depende do arquivo aberto
-                    using (FileStream file = new FileStream(getImagem().Replace(".png", "_s.png"), FileMode.Open, FileAccess.Read))
-                    using (Image imagemArquivo = Image.FromStream(file))
-                        img = new Bitmap(imagemArquivo);
+                    img = GerenciaDiretorio.carregaImagem(getImagem().Replace(".png", "_s.png"));
 
                     if (img != null)
                     {
@@ -88,11 +85,9 @@ namespace DalvoLor
             Image img = null;
             if (File.Exists(this.getImagem()) && File.Exists(this.getImagem().Replace(".png", "_d.png")))
             {
-                using (FileStream file = (this.Enabled) ?
-                            new FileStream(this.getImagem(), FileMode.Open, FileAccess.Read) :
-                            new FileStream(this.getImagem().Replace(".png", "_d.png"), FileMode.Open, FileAccess.Read))
-                using (Image imagemArquivo = Image.FromStream(file))
-                    img = new Bitmap(imagemArquivo);
+                img = GerenciaDiretorio.carregaImagem((this.Enabled) ?
+                            this.getImagem() :
+                            this.getImagem().Replace(".png", "_d.png"));
 
                 if (img != null)
                 {
@@ -112,9 +107,7 @@ namespace DalvoLor
                 Image img = null;                
                 if (File.Exists(getImagem()))
                 {
-                    using (FileStream file = new FileStream(getImagem(), FileMode.Open, FileAccess.Read))
-                    using (Image imagemArquivo = Image.FromStream(file))
-                        img = new Bitmap(imagemArquivo);
+                    img = GerenciaDiretorio.carregaImagem(getImagem());
 
                     if (img != null)
                     {

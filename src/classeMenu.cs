@@ -55,11 +55,9 @@ namespace DalvoLor
                     Image img = null;
                     if (File.Exists(btn.getImagem()) && File.Exists(btn.getImagem().Replace(".png", "_d.png")))
                     {
-                        FileStream file = (btn.Enabled) ?
-                                    new FileStream(btn.getImagem(), FileMode.Open, FileAccess.Read) :
-                                    new FileStream(btn.getImagem().Replace(".png", "_d.png"), FileMode.Open, FileAccess.Read);
-                        img = Image.FromStream(file);
-                        file.Close();
+                        img = GerenciaDiretorio.carregaImagem((btn.Enabled) ?
+                                    btn.getImagem() :
+                                    btn.getImagem().Replace(".png", "_d.png"));
 
                         if (img != null)
                         {

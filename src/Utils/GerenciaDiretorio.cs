@@ -31,19 +31,21 @@ namespace DalvoLor.Utils
             try
             {
                 if (File.Exists(caminho))
-                {
-                    using (FileStream fs = new FileStream(caminho, FileMode.Open, FileAccess.Read))
-                    using (Image imagem = Image.FromStream(fs))
-                    {
-                        return new Bitmap(imagem);
-                    }
-                }
+                    return carregaImagem(caminho);
             }
             catch (Exception ex)
             {
                 MessageBox.Show("Erro GerenciaDiretorio getImagem " + ex.Message);
             }
             return null;
+        }
+
+        // copia a imagem do arquivo: a do FromStream depende do arquivo aberto
+        public static Image carregaImagem(string caminho)
+        {
+            using (FileStream fs = new FileStream(caminho, FileMode.Open, FileAccess.Read))
+            using (Image imagem = Image.FromStream(fs))
+                return new Bitmap(imagem);
         }
 
         static string getPastaTema()
