@@ -100,24 +100,29 @@ namespace DalvoLor
                 return;
 
             bool grande = this.iiQuantidade >= 100;
-            Size tamanho = grande ? new Size(30, 30) : new Size(22, 22);
-            // so quando o tamanho muda: trocar a regiao redesenha o botao, e isto roda no Paint
-            if (this.btnIndicadorQuantidade.Size != tamanho)
-            {
-                this.btnIndicadorQuantidade.Size = tamanho;
-                this.btnIndicadorQuantidade.Location = new Point(grande ? 17 : 19, 1);
-                using (GraphicsPath gp = new GraphicsPath())
-                {
-                    gp.AddEllipse(1, 1, grande ? 20 : this.btnIndicadorQuantidade.Width - 4, grande ? 20 : this.btnIndicadorQuantidade.Height - 4);
-                    this.btnIndicadorQuantidade.Region = new Region(gp);
-                }
-            }
+            ajustaIndicador(this.btnIndicadorQuantidade, grande);
 
             string strTexto = grande ? "99+" : this.iiQuantidade.ToString();
             Point posicao = grande ? new Point(0, 4) : new Point(this.iiQuantidade < 10 ? 5 : 2, 3);
             using (Font font = new Font("Segoe UI Light", 8, FontStyle.Bold))
             {
                 e.Graphics.DrawString(strTexto, font, Brushes.White, posicao);
+            }
+        }
+
+        // o indicador redondo: 22x22 ate 99, 30x30 com "99+"
+        // so quando o tamanho muda: trocar a regiao redesenha o botao, e isto roda no Paint
+        internal static void ajustaIndicador(Control indicador, bool grande)
+        {
+            Size tamanho = grande ? new Size(30, 30) : new Size(22, 22);
+            if (indicador.Size == tamanho)
+                return;
+            indicador.Size = tamanho;
+            indicador.Location = new Point(grande ? 17 : 19, 1);
+            using (GraphicsPath gp = new GraphicsPath())
+            {
+                gp.AddEllipse(1, 1, grande ? 20 : indicador.Width - 4, grande ? 20 : indicador.Height - 4);
+                indicador.Region = new Region(gp);
             }
         }
 

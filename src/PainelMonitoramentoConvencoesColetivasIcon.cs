@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using DalvoLor.Utils;
-using System.Drawing.Drawing2D;
 using System.Runtime.InteropServices;
 
 namespace DalvoLor
@@ -152,52 +151,22 @@ namespace DalvoLor
             if (this.iiQuantidadeNotificacoes > 0)
             {
                 string strTexto;
+                IconeBase.ajustaIndicador(this.btnIndicadorNotificacoes, this.iiQuantidadeNotificacoes >= 100);
 
                 if (this.iiQuantidadeNotificacoes < 10)
                 {
-                    // so quando o tamanho muda: trocar a regiao redesenha o botao, e isto roda no Paint
-                    if (this.btnIndicadorNotificacoes.Size != new System.Drawing.Size(22, 22))
-                    {
-                        this.btnIndicadorNotificacoes.Size = new System.Drawing.Size(22, 22);
-                        this.btnIndicadorNotificacoes.Location = new System.Drawing.Point(19, 1);
-                        using (GraphicsPath gp = new GraphicsPath())
-                        {
-                            gp.AddEllipse(1, 1, this.btnIndicadorNotificacoes.Width - 4, this.btnIndicadorNotificacoes.Height - 4);
-                            this.btnIndicadorNotificacoes.Region = new Region(gp);
-                        }
-                    }
                     intX = 5;
                     intY = 3;
                     strTexto = this.iiQuantidadeNotificacoes.ToString();
                 }
                 else if (this.iiQuantidadeNotificacoes < 100)
                 {
-                    if (this.btnIndicadorNotificacoes.Size != new System.Drawing.Size(22, 22))
-                    {
-                        this.btnIndicadorNotificacoes.Size = new System.Drawing.Size(22, 22);
-                        this.btnIndicadorNotificacoes.Location = new System.Drawing.Point(19, 1);
-                        using (GraphicsPath gp = new GraphicsPath())
-                        {
-                            gp.AddEllipse(1, 1, this.btnIndicadorNotificacoes.Width - 4, this.btnIndicadorNotificacoes.Height - 4);
-                            this.btnIndicadorNotificacoes.Region = new Region(gp);
-                        }
-                    }
                     intX = 2;
                     intY = 3;
                     strTexto = this.iiQuantidadeNotificacoes.ToString();
                 }
                 else
                 {
-                    if (this.btnIndicadorNotificacoes.Size != new System.Drawing.Size(30, 30))
-                    {
-                        this.btnIndicadorNotificacoes.Size = new System.Drawing.Size(30, 30);
-                        this.btnIndicadorNotificacoes.Location = new System.Drawing.Point(17, 1);
-                        using (GraphicsPath gp = new GraphicsPath())
-                        {
-                            gp.AddEllipse(1, 1, 20, 20);
-                            this.btnIndicadorNotificacoes.Region = new Region(gp);
-                        }
-                    }
                     intX = 0;
                     intY = 4;
                     strTexto = "99+";

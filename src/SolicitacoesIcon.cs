@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using System.Drawing.Drawing2D;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
@@ -113,40 +112,16 @@ namespace DalvoLor {
 
             if(iiQuantidadeNotificacoes > 0) {
                 string laStrNotificacoes;
+                IconeBase.ajustaIndicador(btnIndicadorNotificacoes, iiQuantidadeNotificacoes >= 100);
                 if(iiQuantidadeNotificacoes < 10) {
-                    // so quando o tamanho muda: trocar a regiao redesenha o botao, e isto roda no Paint
-                    if(btnIndicadorNotificacoes.Size != new System.Drawing.Size(22, 22)) {
-                        btnIndicadorNotificacoes.Size = new System.Drawing.Size(22, 22);
-                        btnIndicadorNotificacoes.Location = new System.Drawing.Point(19, 1);
-                        using(GraphicsPath gp = new GraphicsPath()) {
-                            gp.AddEllipse(1, 1, btnIndicadorNotificacoes.Width - 4, btnIndicadorNotificacoes.Height - 4);
-                            btnIndicadorNotificacoes.Region = new Region(gp);
-                        }
-                    }
                     xPosicaoString = 5;	//x px da margem esquerda.
                     yPosicaoString = 3;
                     laStrNotificacoes = iiQuantidadeNotificacoes.ToString();
                 } else if(iiQuantidadeNotificacoes < 100) {
-                    if(btnIndicadorNotificacoes.Size != new System.Drawing.Size(22, 22)) {
-                        btnIndicadorNotificacoes.Size = new System.Drawing.Size(22, 22);
-                        btnIndicadorNotificacoes.Location = new System.Drawing.Point(19, 1);
-                        using(GraphicsPath gp = new GraphicsPath()) {
-                            gp.AddEllipse(1, 1, btnIndicadorNotificacoes.Width - 4, btnIndicadorNotificacoes.Height - 4);
-                            btnIndicadorNotificacoes.Region = new Region(gp);
-                        }
-                    }
                     xPosicaoString = 2;	//x px da margem esquerda.
                     yPosicaoString = 3;
                     laStrNotificacoes = iiQuantidadeNotificacoes.ToString();
                 } else {
-                    if(btnIndicadorNotificacoes.Size != new System.Drawing.Size(30, 30)) {
-                        btnIndicadorNotificacoes.Size = new System.Drawing.Size(30, 30);
-                        btnIndicadorNotificacoes.Location = new System.Drawing.Point(17, 1);
-                        using(GraphicsPath gp = new GraphicsPath()) {
-                            gp.AddEllipse(1, 1, 20, 20);
-                            btnIndicadorNotificacoes.Region = new Region(gp);
-                        }
-                    }
                     xPosicaoString = 0;	//x px da margem esquerda.
                     yPosicaoString = 4;
                     laStrNotificacoes = "99+";
